@@ -1,0 +1,226 @@
+using System;using System.Windows.Forms;using System.Data.OleDb;using System.Drawing;using System.Collections;using System.ComponentModel;
+using System.Drawing.Drawing2D;
+using System.Drawing.Printing;
+using System.Data;
+
+public sealed partial class ReportForm : Form
+{
+    /// <summary>
+    /// Each report window creates its own MainForm only to reach its Connection; no state is shared
+    /// with any other MainForm instance.
+    /// </summary>
+    MainForm mainForm = new MainForm();
+    string query;
+    PrintDocument printDocument = new PrintDocument();
+    /// <summary>
+    /// Carries the drawing position across PrintPage calls; X and Y are reset at the top of every
+    /// page.
+    /// </summary>
+    Point printPosition;
+    /// <summary>
+    /// Next grid row to print; it persists between pages and PrintButton_Click resets it to zero
+    /// before each print job.
+    /// </summary>
+    int rowIndex;
+	/// <summary>
+	/// Kept as a field so the regular/bold alternation continues across page breaks instead of
+	/// restarting on each page.
+	/// </summary>
+	Font rowFont;
+    
+    public ReportForm()
+    {
+        InitializeComponent();
+        printDocument.PrintPage += this.PrintDocument_PrintPage;
+    }
+  
+     void ShowButton_Click(object sender, EventArgs e)
+     {
+         DataSet dataSet = new DataSet();
+
+         // OleDb binds the ? placeholders by position, so the start parameter must be added before
+         // the end parameter.
+         query = "select * from tbl where tarih between ? and ? order by tarih";
+         OleDbDataAdapter adapter = new OleDbDataAdapter(query, mainForm.Connection);
+         // Only the date part is sent, so the end day is included only for entries stored at
+         // midnight.
+         adapter.SelectCommand.Parameters.Add("@start", OleDbType.Date).Value = startDatePicker.Value.Date;
+         adapter.SelectCommand.Parameters.Add("@end", OleDbType.Date).Value = endDatePicker.Value.Date;
+
+         adapter.Fill(dataSet);
+         // The column indexes below assume the fixed column order of tbl; the grid throws if the
+         // table has fewer than ten columns.
+         dataGridView.DataSource = dataSet.Tables[0];
+         dataGridView.Columns[0].Visible = false;
+         dataGridView.Columns[1].Visible = false;         
+         dataGridView.Columns[5].Visible = false;
+         dataGridView.Columns[7].Visible = false;
+         dataGridView.Columns[8].Visible = false;
+         dataGridView.Columns[9].Visible = false;
+
+
+         this.dataGridView.Columns[2].HeaderText = "Açıklama";
+         this.dataGridView.Columns[2].Width = 200;
+         this.dataGridView.Columns[3].HeaderText = "Kategori";
+         this.dataGridView.Columns[3].Width = 120;
+         this.dataGridView.Columns[4].HeaderText = "Miktar";
+         this.dataGridView.Columns[6].HeaderText = "Tutar";
+
+        adapter.Dispose();
+        // Totals are read back from the grid cells, so they must be computed after the DataSource
+        // is bound.
+        CalculateTotals();
+
+     }
+
+     void ReportForm_Load(object sender, EventArgs e)
+     {
+         
+         
+    }
+
+    /// <summary>
+    /// Sums column 4 by the exact category text in column 3. Any other category, including a new
+    /// account, is left out of every total.
+    /// </summary>
+    void CalculateTotals()
+    {
+        double gt = 0, bg = 0, egt = 0, eis = 0, ep = 0;
+
+        foreach (DataGridViewRow row in dataGridView.Rows)
+        {
+            // Skips rows with an empty cell 1, but a row with a null category still throws on
+            // ToString.
+            if (row.Cells[1].Value != null)
+            {
+                if (row.Cells[3].Value.ToString() == "Kasa Satış Geliri") gt += Convert.ToDouble(row.Cells[4].Value);
+                if (row.Cells[3].Value.ToString() == "Alınan Çek") egt += Convert.ToDouble(row.Cells[4].Value);
+                if (row.Cells[3].Value.ToString() == "Harcanan Çek") eis += Convert.ToDouble(row.Cells[4].Value);
+                if (row.Cells[3].Value.ToString() == "Bankadan Çekilen") bg += Convert.ToDouble(row.Cells[4].Value);
+                if (row.Cells[3].Value.ToString() == "Bankadan Satış Geliri") ep += Convert.ToDouble(row.Cells[4].Value);
+            }
+        }
+        bankTotalValueLabel.Text = eis.ToString("N2");
+        expensesValueLabel.Text = bg.ToString("N2");
+        cashSalesValueLabel.Text = gt.ToString("N2");
+        cashWithdrawnValueLabel.Text = egt.ToString("N2");
+        // Example: gt 1000, egt 200, ep 500 gives 1300.
+        netBankValueLabel.Text = (gt - egt + ep).ToString("N2");
+        cashInValueLabel.Text = (bg - eis).ToString("N2");
+        bankSalesValueLabel.Text = ep.ToString("N2");
+        // Continuing the example with bg 300 and eis 100: 1300 - 300 + 100 = 1100.
+        cashBalanceValueLabel.Text = (gt - egt + ep - bg + eis).ToString("N2");
+
+    }
+
+    void RefreshTotals(object sender, EventArgs e)
+    {
+        CalculateTotals();
+    }
+
+    void PrintButton_Click(object sender, EventArgs e)
+    {
+        rowIndex = 0;
+        PrintDialog print = new PrintDialog();
+        print.Document = printDocument;
+        print.ShowDialog();
+        // Print runs even if the dialog is cancelled, because the dialog result is ignored.
+        printDocument.Print();
+    }
+
+     void PrintDocument_PrintPage(object sender, PrintPageEventArgs e)
+    {
+        Font font1 = new Font("Arial", 8, FontStyle.Regular);
+
+        Font font2 = new Font("Arial", 8, FontStyle.Bold);
+
+        Font font3 = new Font("Arial", 10, FontStyle.Bold);
+
+        Brush brush = Brushes.Black;
+
+        // Rows stop 10 units above the page bottom, measured from the full page bounds and not the
+        // margins.
+        int height = e.PageBounds.Size.Height - 10;
+
+        printPosition.X = 30;
+        printPosition.Y = 30;
+        e.Graphics.DrawString("Açıklama", font3, brush, printPosition);
+        printPosition.X = printPosition.X + 250;
+        e.Graphics.DrawString("Kategori", font3, brush, printPosition);
+        printPosition.X = printPosition.X + 100;
+        e.Graphics.DrawString("Miktar", font3, brush, printPosition);
+        printPosition.X = printPosition.X + 100;
+        e.Graphics.DrawString("Tutar", font3, brush, printPosition);
+
+        printPosition.X = 30;
+        printPosition.Y = 60;
+
+        // Stops at the page limit or at the last row; the row loop resumes at rowIndex on the next
+        // page.
+        while (printPosition.Y < height && rowIndex < dataGridView.RowCount)
+        {
+
+            if (rowFont != font1) rowFont = font1;
+            else rowFont = font2;
+
+
+            e.Graphics.DrawString(dataGridView.Rows[rowIndex].Cells[2].Value.ToString(), rowFont, brush, printPosition);
+            printPosition.X = printPosition.X + 250;
+            e.Graphics.DrawString(dataGridView.Rows[rowIndex].Cells[3].Value.ToString(), rowFont, brush, printPosition);
+            printPosition.X = printPosition.X + 100;
+            e.Graphics.DrawString(dataGridView.Rows[rowIndex].Cells[4].Value.ToString(), rowFont, brush, printPosition);
+            printPosition.X = printPosition.X + 100;
+            // Uses FormattedValue so the Tutar column prints with the grid's formatting, not the
+            // raw value.
+            e.Graphics.DrawString(dataGridView.Rows[rowIndex].Cells[6].FormattedValue.ToString(), rowFont, brush, printPosition);
+
+            printPosition.Y = printPosition.Y + 25;
+            printPosition.X = 30;
+            rowIndex++;
+            // Set after every row; the last value decides whether another PrintPage call follows.
+            e.HasMorePages = (printPosition.Y >= height);
+        }
+
+        // The summary is drawn on every page, right below the rows of that page.
+        printPosition.X = 50;
+
+        e.Graphics.DrawString("Toplam Satışlar", font1, brush, printPosition);
+        printPosition.Y = printPosition.Y + 25;
+        e.Graphics.DrawString("Nakit Satışlar", font1, brush, printPosition);
+        printPosition.X = 150;
+        e.Graphics.DrawString(cashSalesValueLabel.Text, font1, brush, printPosition);
+        printPosition.Y = printPosition.Y + 25;
+        printPosition.X = 50;
+        e.Graphics.DrawString("Kasadan Çekilen", font1, brush, printPosition);
+        printPosition.X = 150;
+        e.Graphics.DrawString(cashWithdrawnValueLabel.Text, font1, brush, printPosition);
+        printPosition.Y = printPosition.Y + 25;
+        printPosition.X = 50;
+        e.Graphics.DrawString("Banka Satış Geliri", font1, brush, printPosition);
+        printPosition.X = 150;
+        e.Graphics.DrawString(bankSalesValueLabel.Text, font1, brush, printPosition);
+        printPosition.Y = printPosition.Y + 25;
+        printPosition.X = 50;
+        e.Graphics.DrawString("Kasa Net Nakit", font2, brush, printPosition);
+        printPosition.X = 150;
+        e.Graphics.DrawString(netBankValueLabel.Text, font2, brush, printPosition);
+        // Moves back up two lines so the second summary column starts level with the
+        // cash-withdrawn line.
+        printPosition.Y = printPosition.Y - 50;
+        printPosition.X = 250;
+        e.Graphics.DrawString("Toplam Giderler", font1, brush, printPosition);
+        printPosition.X = 350;
+        e.Graphics.DrawString(cashSalesValueLabel.Text, font1, brush, printPosition);
+        printPosition.Y = printPosition.Y + 25;
+        printPosition.X = 250;
+        e.Graphics.DrawString("Bankadaki Toplam", font1, brush, printPosition);
+        printPosition.X = 350;
+        e.Graphics.DrawString(bankTotalValueLabel.Text, font1, brush, printPosition);
+        printPosition.Y = printPosition.Y + 25;
+        printPosition.X = 250;
+        e.Graphics.DrawString("Banka Net Bakiye", font2, brush, printPosition);
+        printPosition.X = 350;
+        e.Graphics.DrawString(cashInValueLabel.Text, font2, brush, printPosition);
+        e.HasMorePages = printPosition.Y >= height;
+    }
+}
