@@ -6,8 +6,6 @@ using System.Data.OleDb;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-namespace Calmelio___Ön_Muhasebe_Demo
-{
     public sealed partial class RecordEditorForm : Form
     {
         string recordId;
@@ -391,4 +389,3 @@ namespace Calmelio___Ön_Muhasebe_Demo
             PerformLayout();
         }
     }
-}
