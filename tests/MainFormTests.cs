@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class MainFormTests
+{
+    [Fact]
+    public void LoadConnectsToTheFirmDatabaseAndMenusOpenScreensInsideTheMainWindow()
+    {
+        using (TestDatabase db = new TestDatabase())
+        {
+            db.Execute("insert into Faturalar values (7, 3, 0, 0, 0, 0, 150)");
+            MenuStrip menu = db.MainForm.MainMenuStrip;
+            Assert.Equal(11, menu.Items.Count);
+
+            // Invoices > list
+            ((ToolStripMenuItem)menu.Items[3]).DropDownItems[4].PerformClick();
+
+            ListForm list = Assert.IsType<ListForm>(Assert.Single(db.MainForm.MdiChildren));
+            DataGridView grid = Private.Get<DataGridView>(list, "invoicesGrid");
+            Assert.Equal(7L, grid.Rows[0].Cells["FaturaNo"].Value);
+        }
+    }
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+
+/// <summary>
+/// A database made from db/schema.sql in a temporary working folder, and a shown MainForm whose
+/// Load has pointed the program's connection at it.
+/// </summary>
+sealed class TestDatabase : IDisposable
+{
+    public readonly string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+    public readonly MainForm MainForm;
+
+    public TestDatabase()
+    {
+        string file = Path.Combine(Folder, "Firmalar", "1", "1.mdb");
+        Directory.CreateDirectory(Path.GetDirectoryName(file));
+        SqliteConnection.CreateFile(file);
+        Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")));
+        MainForm2.ExportPath = Folder;
+        MainForm = new MainForm();
+        MainForm.Show();
+    }
+
+    public void Execute(string sql)
+    {
+        Scalar(sql);
+    }
+
+    public object Scalar(string sql)
+    {
+        using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(Folder, "Firmalar", "1", "1.mdb")))
+        {
+            connection.Open();
+            return new SqliteCommand(sql, connection).ExecuteScalar();
+        }
+    }
+
+    /// <summary>Shows a screen inside the main window, as the menus do.</summary>
+    public T Open<T>(T form) where T : Form
+    {
+        form.MdiParent = MainForm;
+        form.Show();
+        return form;
+    }
+
+    public void Dispose()
+    {
+        // Closing the main window asks whether to quit.
+        Dialogs.Answer(DialogResult.Yes, MainForm.Dispose);
+        Directory.Delete(Folder, true);
+    }
+}
+
+/// <summary>Reaches the forms' private handlers and controls, as a user's click would.</summary>
+static class Private
+{
+    const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+    public static T Get<T>(object target, string field)
+    {
+        return (T)target.GetType().GetField(field, Any).GetValue(target);
+    }
+
+    public static object Call(object target, string method, params object[] args)
+    {
+        try
+        {
+            return target.GetType().GetMethod(method, Any).Invoke(target, args);
+        }
+        catch (TargetInvocationException e)
+        {
+            throw e.InnerException;
+        }
+    }
+}
+
+/// <summary>Answers the message boxes and dialogs that open while an action runs.</summary>
+static class Dialogs
+{
+    public static int Answer(DialogResult answer, Action action)
+    {
+        int answered = 0;
+        Timer timer = new Timer();
+        timer.Interval = 50;
+        timer.Tick += delegate
+        {
+            foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
+            {
+                if (form.Modal)
+                {
+                    form.DialogResult = answer;
+                    answered++;
+                }
+            }
+        };
+        timer.Start();
+        try
+        {
+            action();
+        }
+        finally
+        {
+            timer.Dispose();
+        }
+        return answered;
+    }
+}
