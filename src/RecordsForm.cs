@@ -23,8 +23,8 @@ public sealed class RecordsForm : Form
     private ComboBox categoryComboBox;
     private Button searchButton;
     private DataGridView recordsGrid;
-    private DateTimePicker startPicker;
-    private DateTimePicker endPicker;
+    private NumericTextBox startPicker;
+    private NumericTextBox endPicker;
     private Label balanceRangeLabel;
     private Button rangeSearchButton;
     private ContextMenuStrip gridContextMenu;
@@ -42,10 +42,10 @@ public sealed class RecordsForm : Form
         // These texts must match the combo box items exactly, including their trailing spaces, or
         // no branch is taken.
         if (categoryComboBox.Text == "1-Seçim Yapınız") query = "select * from cari";
-        if (categoryComboBox.Text == "2-Alacaklılar  ") query = "select * from cari where cs1=C or cs1=A";
-        if (categoryComboBox.Text == "3-Borçlular    ") query = "select * from cari where cs1=B or cs1=R";
-        if (categoryComboBox.Text == "4-Müşteriler   ") query = "select * from cari where cs1=D";
-        if (categoryComboBox.Text == "5-Tedarikçiler ") query = "select * from cari where cs1=E";
+        if (categoryComboBox.Text == "2-Alacaklılar  ") query = "select * from cari where cs1='C' or cs1='A'";
+        if (categoryComboBox.Text == "3-Borçlular    ") query = "select * from cari where cs1='B' or cs1='R'";
+        if (categoryComboBox.Text == "4-Müşteriler   ") query = "select * from cari where cs1='D'";
+        if (categoryComboBox.Text == "5-Tedarikçiler ") query = "select * from cari where cs1='E'";
 
         var adapter = new OleDbDataAdapter(query, mainForm.Connection);
         var dataSet = new DataSet();
@@ -181,8 +181,8 @@ public sealed class RecordsForm : Form
         this.recordsGrid = new System.Windows.Forms.DataGridView();
         this.gridContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
         this.deleteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.startPicker = new System.Windows.Forms.DateTimePicker();
-        this.endPicker = new System.Windows.Forms.DateTimePicker();
+        this.startPicker = new NumericTextBox();
+        this.endPicker = new NumericTextBox();
         this.balanceRangeLabel = new System.Windows.Forms.Label();
         this.rangeSearchButton = new System.Windows.Forms.Button();
         this.warningLabel = new System.Windows.Forms.Label();
@@ -263,7 +263,6 @@ public sealed class RecordsForm : Form
         // 
         // dateTimePicker1
         // 
-        this.startPicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
         this.startPicker.Location = new System.Drawing.Point(431, 28);
         this.startPicker.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
         this.startPicker.Name = "dateTimePicker1";
@@ -272,7 +271,6 @@ public sealed class RecordsForm : Form
         // 
         // dateTimePicker2
         // 
-        this.endPicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
         this.endPicker.Location = new System.Drawing.Point(431, 57);
         this.endPicker.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
         this.endPicker.Name = "dateTimePicker2";
