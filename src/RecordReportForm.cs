@@ -103,9 +103,9 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
     {
         command.CommandText = ("SELECT tblfirmalar.FirmaUnvan, tblfirmalar.FirmaVergiDairesi, "
                     + (("tblfirmalar.FirmaTelefon, tblfirmalar.FirmaIl, tblfirmalar.FirmaIlce, tblfirmalar.FirmaAdres, " +
-                        "tblfirmalar.FirmaVergiNo, tblfirmalar.FirmaMuhasebe, tblfirmalar.FirmaMuhasebeAnaHesap FROM " +
+                        "tblfirmalar.FirmaVergiNo, tblfirmalar.FirmaMuhasebe, tblfirmalar.FirmaMuhasebeAnaHesap, tblfirmalar.FirmaID FROM " +
                         "tblfirmalar WHERE tblfirmalar.FirmaID=") 
-                    + ("?" + " AND tblsubeler.SubeID=1 AND tblkurlar.KurID=1")));
+                    + "?"));
         // OleDb parameters are positional, so the "?" name is ignored and order alone matters.
         command.Parameters.AddWithValue("?", recordId);
         command.Connection = mainForm.Connection;
@@ -115,15 +115,15 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         while (reader.Read())
         {
             this.companyNameLabel.Text = reader["FirmaUnvan"].ToString();
-            this.contactLabel.Text = reader["FirmaTelefon"].ToString();
-            this.phoneLabel.Text = reader["FirmaIl"].ToString();
+            this.contactLabel.Text = reader["FirmaID"].ToString();
+            this.phoneLabel.Text = reader["FirmaTelefon"].ToString();
             this.taxOfficeLabel.Text = reader["FirmaVergiDairesi"].ToString();
-            this.taxNumberLabel.Text = reader["FirmaAdres"].ToString();
-            this.detailTextBox.Text = reader["FirmaMuhasebe"].ToString();
-            this.accountingLabel.Text = reader["FirmaIlce"].ToString();
-            this.cityLabel.Text = reader["FirmaVergiNo"].ToString();
-            this.districtLabel.Text = reader["FirmaMuhasebeAnaHesap"].ToString();
-            this.mainAccountLabel.Text = reader["FirmaID"].ToString();
+            this.taxNumberLabel.Text = reader["FirmaVergiNo"].ToString();
+            this.detailTextBox.Text = reader["FirmaAdres"].ToString();
+            this.accountingLabel.Text = reader["FirmaMuhasebe"].ToString();
+            this.cityLabel.Text = reader["FirmaIl"].ToString();
+            this.districtLabel.Text = reader["FirmaIlce"].ToString();
+            this.mainAccountLabel.Text = reader["FirmaMuhasebeAnaHesap"].ToString();
         }
         reader.Close();
         // The parameter added above stays in command.Parameters, so this query's "?" gets the same
@@ -144,16 +144,16 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         adapter.Dispose();
         this.table.Clear();
         mainForm.Connection.Close();
-        this.movementsGrid.Columns[0].Visible = false;
+        this.movementsGrid.Columns[4].Visible = false;
         this.movementsGrid.Columns[1].Visible = false;
-        this.movementsGrid.Columns[2].Visible = false;
+        this.movementsGrid.Columns[6].Visible = false;
         this.movementsGrid.Columns[5].Visible = false;
         this.movementsGrid.Columns[7].Visible = false;
         this.movementsGrid.Columns[8].Visible = false;
         this.movementsGrid.Columns[9].Visible = false;
-        this.movementsGrid.Columns[3].HeaderText = "Hareket Tipi";
-        this.movementsGrid.Columns[4].HeaderText = "Tutar";
-        this.movementsGrid.Columns[6].HeaderText = "Tarih";
+        this.movementsGrid.Columns[2].HeaderText = "Hareket Tipi";
+        this.movementsGrid.Columns[3].HeaderText = "Tutar";
+        this.movementsGrid.Columns[0].HeaderText = "Tarih";
         // The balance column is unbound, so it exists only in the grid and is rebuilt on every
         // load.
         this.movementsGrid.Columns.Add("Bakiye", "Bakiye");
@@ -161,10 +161,10 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         // amounts. Example: incoming 100 then outgoing 30 gives 100.00 then 70.00.
         foreach (System.Windows.Forms.DataGridViewRow row in this.movementsGrid.Rows)
         {
-            this.movementType = row.Cells[3].Value.ToString();
+            this.movementType = row.Cells[2].Value.ToString();
             // Parsing uses the current culture, so the decimal separator stored in the amount must
             // match it or this throws.
-            this.amount = System.Convert.ToDouble(row.Cells[4].Value.ToString());
+            this.amount = System.Convert.ToDouble(row.Cells[3].Value.ToString());
             // Only these exact type strings count as money in; any other value, including a
             // misspelling, is subtracted.
             if (((this.movementType == "GİRİŞ") 
@@ -249,14 +249,14 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
             {
                 this.rowFont = regularFont;
             }
-            e.Graphics.DrawString(this.movementsGrid.Rows[this.rowIndex].Cells[3].Value.ToString(), this.rowFont, brush, this.drawPosition);
+            e.Graphics.DrawString(this.movementsGrid.Rows[this.rowIndex].Cells[2].Value.ToString(), this.rowFont, brush, this.drawPosition);
             this.drawPosition.X = (this.drawPosition.X + 200);
-            e.Graphics.DrawString(this.movementsGrid.Rows[this.rowIndex].Cells[4].Value.ToString(), this.rowFont, brush, this.drawPosition);
+            e.Graphics.DrawString(this.movementsGrid.Rows[this.rowIndex].Cells[3].Value.ToString(), this.rowFont, brush, this.drawPosition);
             this.drawPosition.X = (this.drawPosition.X + 200);
             e.Graphics.DrawString(this.movementsGrid.Rows[this.rowIndex].Cells["Bakiye"].Value.ToString(), this.rowFont, brush, this.drawPosition);
             this.drawPosition.X = (this.drawPosition.X + 200);
             // FormattedValue is used for the date so it prints as the grid shows it.
-            e.Graphics.DrawString(this.movementsGrid.Rows[this.rowIndex].Cells[6].FormattedValue.ToString(), this.rowFont, brush, this.drawPosition);
+            e.Graphics.DrawString(this.movementsGrid.Rows[this.rowIndex].Cells[0].FormattedValue.ToString(), this.rowFont, brush, this.drawPosition);
             this.drawPosition.Y = (this.drawPosition.Y + 20);
             this.drawPosition.X = 100;
             this.rowIndex = (this.rowIndex + 1);
@@ -274,15 +274,16 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         int removedCount = 0;
         do
         {
-            foreach (System.Windows.Forms.DataGridViewRow row in this.movementsGrid.Rows)
+            // The rows are walked in a copy, since the grid's own collection may not change while
+            // it is enumerated, and each is removed through its bound data row, which takes the
+            // grid row with it; the grid's own RemoveAt leaves a bound row's data in place on Mono.
+            foreach (System.Windows.Forms.DataGridViewRow row in new System.Collections.ArrayList(this.movementsGrid.Rows))
             {
                 // Both sides are parsed from text with the current culture, so the picker's short
                 // format and the stored date must agree with it.
-                if ((System.Convert.ToDateTime(row.Cells[6].Value.ToString()) < System.Convert.ToDateTime(untilDatePicker.Text)))
+                if ((System.Convert.ToDateTime(row.Cells[0].Value.ToString()) < System.Convert.ToDateTime(untilDatePicker.Text)))
                 {
-                    // Removing while enumerating the same collection can skip rows, so the outer
-                    // loop passes again while any removal happened.
-                    this.movementsGrid.Rows.RemoveAt(row.Index);
+                    ((System.Data.DataRowView)row.DataBoundItem).Delete();
                     removedCount = (removedCount - 1);
                 }
             }
