@@ -139,9 +139,8 @@ public sealed class MainForm3 : Form
             komut.Connection=Al.Connection;
            
             foreach(DataGridViewRow row in Dter_Data.Rows) {
-                // Column 0 is bound to the first query column, and its text is used as the Urunadı
-                // match value.
-                string emirsatir = row.Cells[0].Value.ToString();//cells[0] ı sorgumuz ile verdim ve emirsatir içerisine attım
+                // Column 1 is the product name, and its text is used as the Urunadı match value.
+                string emirsatir = row.Cells[1].Value.ToString();//cells[1] i sorgumuz ile verdim ve emirsatir içerisine attım
 
                 komut.CommandText = " select Sum(Ödenen) from Cari_sat where Cari_sat.Urunadı = ?";
                 komut.Parameters.Clear();
