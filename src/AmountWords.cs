@@ -53,7 +53,7 @@ using System.Data.OleDb;
 
                 gecici+=unluler[sayilar[1]]+birler[sayilar[2]];
                 if(gecici!="") gecici+=binler[i];
-                if(i>1 & gecici == "BİRYÜZ") gecici = "BİN";
+                if(i>1 & gecici == "BİRBİN") gecici = "BİN";
                 yaz+=gecici+" ";
             }
 
