@@ -22,4 +22,19 @@ public class MainFormTests
             Assert.Equal(7L, grid.Rows[0].Cells["FaturaNo"].Value);
         }
     }
+
+    [Fact]
+    public void ExitAsksFirstAndOnlyYesClosesTheProgram()
+    {
+        using (TestDatabase db = new TestDatabase())
+        {
+            ToolStripItem exit = ((ToolStripMenuItem)db.MainForm.MainMenuStrip.Items[0]).DropDownItems[2];
+
+            Dialogs.Answer(DialogResult.No, exit.PerformClick);
+            Assert.True(db.MainForm.Visible);
+
+            Dialogs.Answer(DialogResult.Yes, exit.PerformClick);
+            Assert.True(db.MainForm.IsDisposed);
+        }
+    }
 }

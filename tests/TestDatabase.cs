@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
+using Timer = System.Windows.Forms.Timer;
 
 /// <summary>
 /// A database made from db/schema.sql in a temporary working folder, and a shown MainForm whose
@@ -17,6 +20,7 @@ sealed class TestDatabase : IDisposable
 
     public TestDatabase()
     {
+        Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
         string file = Path.Combine(Folder, "Firmalar", "1", "1.mdb");
         Directory.CreateDirectory(Path.GetDirectoryName(file));
         SqliteConnection.CreateFile(file);
@@ -79,23 +83,20 @@ static class Private
     }
 }
 
-/// <summary>Answers the message boxes and dialogs that open while an action runs.</summary>
+/// <summary>Handles the message boxes and dialogs that open while an action runs.</summary>
 static class Dialogs
 {
-    public static int Answer(DialogResult answer, Action action)
+    /// <summary>Runs an action; each dialog that opens meanwhile is handed to handle once.</summary>
+    public static void Handle(Action action, Action<Form> handle)
     {
-        int answered = 0;
+        HashSet<Form> handled = new HashSet<Form>();
         Timer timer = new Timer();
         timer.Interval = 50;
         timer.Tick += delegate
         {
             foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
             {
-                if (form.Modal)
-                {
-                    form.DialogResult = answer;
-                    answered++;
-                }
+                if (form.Modal && form.Visible && handled.Add(form)) handle(form);
             }
         };
         timer.Start();
@@ -107,6 +108,23 @@ static class Dialogs
         {
             timer.Dispose();
         }
-        return answered;
+    }
+
+    public static void Answer(DialogResult answer, Action action)
+    {
+        Handle(action, delegate(Form dialog) { dialog.DialogResult = answer; });
+    }
+}
+
+static class Printing
+{
+    /// <summary>Prints a form's document to a preview and counts its pages.</summary>
+    public static int Pages(object form, string documentField)
+    {
+        System.Drawing.Printing.PrintDocument document = Private.Get<System.Drawing.Printing.PrintDocument>(form, documentField);
+        System.Drawing.Printing.PreviewPrintController preview = new System.Drawing.Printing.PreviewPrintController();
+        document.PrintController = preview;
+        document.Print();
+        return preview.GetPreviewPageInfo().Length;
     }
 }

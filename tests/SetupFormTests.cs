@@ -1,0 +1,27 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+public class SetupFormTests
+{
+    [Fact]
+    public void AddsAnAccountColumnThroughRecordEntryFormAndListsIt()
+    {
+        using (TestDatabase db = new TestDatabase())
+        {
+            db.Execute("alter table tbl add [Ziraat] DOUBLE");
+            SetupForm form = db.Open(new SetupForm());
+            ListBox accounts = Private.Get<ListBox>(form, "accountsListBox");
+            Assert.Equal(new object[] { "Ziraat" }, accounts.Items.Cast<object>());
+
+            Dialogs.Handle(Private.Get<Button>(form, "addButton").PerformClick, delegate(Form entry)
+            {
+                Private.Get<TextBox>(entry, "accountNameTextBox").Text = "Yapı [Kredi]";
+                Private.Get<Button>(entry, "addButton").PerformClick();
+            });
+
+            Assert.Equal(new object[] { "Ziraat", "Yapı [Kredi" }, accounts.Items.Cast<object>());
+            Assert.Equal("DOUBLE", db.Scalar("select type from pragma_table_info('tbl') where name = 'Yapı [Kredi'"));
+        }
+    }
+}
