@@ -36,5 +36,7 @@ public class MainFormTests
             Dialogs.Answer(DialogResult.Yes, exit.PerformClick);
             Assert.True(db.MainForm.IsDisposed);
         }
+        // Takes in the quit message that Application.Exit leaves, which would end the next dialog.
+        Application.DoEvents();
     }
 }
