@@ -13,7 +13,7 @@ namespace System.Data.OleDb
         Date = 7
     }
 
-    public sealed class OleDbConnection : IDisposable
+    public sealed class OleDbConnection
     {
         private readonly string connectionString;
         private readonly SqliteConnection inner = new SqliteConnection();
@@ -52,11 +52,6 @@ namespace System.Data.OleDb
         public void Close()
         {
             inner.Close();
-        }
-
-        public void Dispose()
-        {
-            inner.Dispose();
         }
     }
 
