@@ -48,17 +48,23 @@ using System.Windows.Forms;
             string str = string.Empty;
             this.FaturaNo.Text = FaturaNo.ToString();
             this.Connection.Connection.Open();
-            this.Command.Connection = this.Connection.Connection;
-            this.Command.CommandText = "SELECT Tutar From Faturalar Where FaturaNo=" + (object) this._FaturaNo + " and CariKodu<>'' and KasaKodu=0 and DepoKodu=0 and SeriNo=0 and Sinif=0";
-            double num1 = Convert.ToDouble(this.Command.ExecuteScalar());
-            this.label9.Text = num1.ToString("#,###.00");
-            this.Command.CommandText = "SELECT * FROM CariHesaplar WHERE CariKodu=" + (object) this._FaturaNo + " and CariKodu<>'' and KasaKodu=0 and DepoKodu=0 and SeriNo=0 and Sinif=0";
-            OleDbDataReader oleDbDataReader = this.Command.ExecuteReader();
-            while (oleDbDataReader.Read())
-                str = oleDbDataReader[1].ToString();
-            this.label3.Text = str;
-            oleDbDataReader.Close();
-            this.Connection.Connection.Close();
+            try
+            {
+                this.Command.Connection = this.Connection.Connection;
+                this.Command.CommandText = "SELECT Tutar From Faturalar Where FaturaNo=" + (object) this._FaturaNo + " and CariKodu<>'' and KasaKodu=0 and DepoKodu=0 and SeriNo=0 and Sinif=0";
+                double num1 = Convert.ToDouble(this.Command.ExecuteScalar());
+                this.label9.Text = num1.ToString("#,###.00");
+                this.Command.CommandText = "SELECT * FROM CariHesaplar WHERE CariKodu=" + (object) this._FaturaNo + " and CariKodu<>'' and KasaKodu=0 and DepoKodu=0 and SeriNo=0 and Sinif=0";
+                OleDbDataReader oleDbDataReader = this.Command.ExecuteReader();
+                while (oleDbDataReader.Read())
+                    str = oleDbDataReader[1].ToString();
+                this.label3.Text = str;
+                oleDbDataReader.Close();
+            }
+            finally
+            {
+                this.Connection.Connection.Close();
+            }
         }
 
         private void FaturaNo1(object sender, EventArgs e)
@@ -95,6 +101,11 @@ using System.Windows.Forms;
                 int num = (int) MessageBox.Show("Sayı Giriniz!!!");
                 return;
             }
+            if (this.label9.Text == string.Empty)
+            {
+                int num = (int) MessageBox.Show("Fatura Seçiniz!!!");
+                return;
+            }
             double num1 = 0.0;
             double num2 = double.Parse(this.label9.Text);
             int num3 = 0;
@@ -104,17 +115,26 @@ using System.Windows.Forms;
                 num1 = num2 + this._Kalem;
             this.label11.Text = num1.ToString();
             this.Connection.Connection.Open();
-            this.Command.Connection = this.Connection.Connection;
-            this.Command.CommandText = StringResolver.GetString(739046732) + this.label3.Text + StringResolver.GetString(739032734) + (object) this._Kalem + StringResolver.GetString(739032734) + this.Tarih.Value.ToShortDateString() + StringResolver.GetString(739032734) + this.Aciklama.Text + StringResolver.GetString(739032734) + this._IslemTipi + StringResolver.GetString(739032734) + (object) this._FaturaNo + StringResolver.GetString(739032826);
-            this.Command.ExecuteNonQuery();
-            this.Command.CommandText = "SELECT SayacNo FROM Sayac Where Sayac=1";
-            object obj = this.Command.ExecuteScalar();
-            num3 = Convert.ToInt32(obj);
-            this.Command.CommandText = StringResolver.GetString(739046653) + (object) this._FaturaNo + StringResolver.GetString(739032734) + this.label3.Text + StringResolver.GetString(739032734) + this._IslemTipi.ToString() + StringResolver.GetString(739032734) + (object) Convert.ToDouble(this.Kalemi.Text) + StringResolver.GetString(739032734) + this.Tarih.Value.ToShortDateString() + StringResolver.GetString(739032734) + (object) num3 + StringResolver.GetString(739032826);
-            this.Command.ExecuteNonQuery();
-            Command.CommandText = "UPDATE Faturalar SET Tutar=" + (object) num1 + " Where FaturaNo=" + (object) this._FaturaNo + " and CariKodu<>'' and KasaKodu=0 and DepoKodu=0 and SeriNo=0 and Sinif=0";
-            this.Command.ExecuteNonQuery();
-            this.Connection.Connection.Close();
+            try
+            {
+                this.Command.Connection = this.Connection.Connection;
+                this.Command.CommandText = StringResolver.GetString(739046732) + this.label3.Text + StringResolver.GetString(739032734) + (object) this._Kalem + StringResolver.GetString(739032734) + this.Tarih.Value.ToShortDateString() + StringResolver.GetString(739032734) + this.Aciklama.Text + StringResolver.GetString(739032734) + this._IslemTipi + StringResolver.GetString(739032734) + (object) this._FaturaNo + StringResolver.GetString(739032826);
+                this.Command.ExecuteNonQuery();
+                this.Command.CommandText = "SELECT SayacNo FROM Sayac Where Sayac=1";
+                object obj = this.Command.ExecuteScalar();
+                num3 = Convert.ToInt32(obj);
+                this.Command.CommandText = StringResolver.GetString(739046653) + (object) this._FaturaNo + StringResolver.GetString(739032734) + this.label3.Text + StringResolver.GetString(739032734) + this._IslemTipi.ToString() + StringResolver.GetString(739032734) + (object) Convert.ToDouble(this.Kalemi.Text) + StringResolver.GetString(739032734) + this.Tarih.Value.ToShortDateString() + StringResolver.GetString(739032734) + (object) num3 + StringResolver.GetString(739032826);
+                this.Command.ExecuteNonQuery();
+                Command.CommandText = "UPDATE Faturalar SET Tutar=? Where FaturaNo=? and CariKodu<>'' and KasaKodu=0 and DepoKodu=0 and SeriNo=0 and Sinif=0";
+                this.Command.Parameters.AddWithValue("?", num1);
+                this.Command.Parameters.AddWithValue("?", this._FaturaNo);
+                this.Command.ExecuteNonQuery();
+            }
+            finally
+            {
+                this.Command.Parameters.Clear();
+                this.Connection.Connection.Close();
+            }
             this.label11.Text = float.Parse(this.label11.Text).ToString("#,###.00");
             int num4 = (int) MessageBox.Show("Son Durum Olarak\r\n\r\nFiş Listesinden Bakabilirsiniz");
         }

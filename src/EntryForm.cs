@@ -729,7 +729,7 @@ public sealed class EntryForm:Form
 			StringResolver.GetString(739037385) + tirnakKacir(textBox33.Text) + StringResolver.GetString(739037234) + tirnakKacir(textBox35.Text) +
 			StringResolver.GetString(739037217) + tirnakKacir(textBox39.Text) + StringResolver.GetString(739037204) + tirnakKacir(textBox37.Text) +
 			StringResolver.GetString(739037311) + tirnakKacir(textBox3.Text) + StringResolver.GetString(739037282) + tirnakKacir(textBox9.Text) +
-			StringResolver.GetString(739037267) + tirnakKacir(textBox11.Text) + StringResolver.GetString(739037251) + tirnakKacir(textBox11.Text) +
+			StringResolver.GetString(739037267) + tirnakKacir(textBox11.Text) + StringResolver.GetString(739037251) + tirnakKacir(textBox13.Text) +
 			StringResolver.GetString(739037117) + tirnakKacir(textBox15.Text) + StringResolver.GetString(739037093) + tirnakKacir(textBox17.Text) +
 			StringResolver.GetString(739037064) + tirnakKacir(textBox7.Text) + StringResolver.GetString(739037177) + tirnakKacir(textBox29.Text) +
 			StringResolver.GetString(739037164) + tirnakKacir(textBox30.Text) + StringResolver.GetString(739037142) + tirnakKacir(textBox32.Text) +
@@ -742,8 +742,8 @@ public sealed class EntryForm:Form
 		ekle.Connection = baglanti;
 		ekle.CommandText = kayit;
 		baglanti.Open();
-		ekle.ExecuteNonQuery();
-		baglanti.Close();
+		try { ekle.ExecuteNonQuery(); }
+		finally { baglanti.Close(); }
 		ekle.Dispose();
 		MessageBox.Show(StringResolver.GetString(739036917));
 	}
@@ -798,57 +798,63 @@ public sealed class EntryForm:Form
 	private void button3_Click(object sender, EventArgs e)
 	{
 		baglanti.Open();
-		ekle.CommandText = StringResolver.GetString(739036890) + tirnakKacir(comboBox1.Text) + StringResolver.GetString(739033046);
-		ekle.Connection = baglanti;
-		OleDbDataReader oku = ekle.ExecuteReader();
-		while (oku.Read())
+		try
 		{
-			textBox1.Text = oku[StringResolver.GetString(739021542)].ToString();
-			textBox4.Text = oku[StringResolver.GetString(739032851)].ToString();
-			textBox10.Text = oku[StringResolver.GetString(739022478)].ToString();
-			textBox12.Text = oku[StringResolver.GetString(739022579)].ToString();
-			textBox14.Text = oku[StringResolver.GetString(739022586)].ToString();
-			textBox16.Text = oku[StringResolver.GetString(739022574)].ToString();
-			textBox18.Text = oku[StringResolver.GetString(739022492)].ToString();
-			textBox8.Text = oku[StringResolver.GetString(739021357)].ToString();
-			textBox6.Text = oku[StringResolver.GetString(739021526)].ToString();
-			textBox19.Text = oku[StringResolver.GetString(739027228)].ToString();
-			textBox20.Text = oku[StringResolver.GetString(739027215)].ToString();
-			textBox21.Text = oku[StringResolver.GetString(739024525)].ToString();
-			textBox22.Text = oku[StringResolver.GetString(739023208)].ToString();
-			textBox23.Text = oku[StringResolver.GetString(739027321)].ToString();
-			textBox24.Text = oku[StringResolver.GetString(739021759)].ToString();
-			textBox25.Text = oku[StringResolver.GetString(739027736)].ToString();
-			textBox26.Text = oku[StringResolver.GetString(739021738)].ToString();
-			textBox27.Text = oku[StringResolver.GetString(739020896)].ToString();
-			textBox28.Text = oku[StringResolver.GetString(739020886)].ToString();
-			textBox31.Text = oku[StringResolver.GetString(739020868)].ToString();
-			textBox33.Text = oku[StringResolver.GetString(739036715)].ToString();
-			textBox35.Text = oku[StringResolver.GetString(739036696)].ToString();
-			textBox39.Text = oku[StringResolver.GetString(739020681)].ToString();
-			textBox37.Text = oku[StringResolver.GetString(739020760)].ToString();
-			textBox3.Text = oku[StringResolver.GetString(739021040)].ToString();
-			textBox9.Text = oku[StringResolver.GetString(739021027)].ToString();
-			textBox11.Text = oku[StringResolver.GetString(739021020)].ToString();
-			textBox11.Text = oku[StringResolver.GetString(739021000)].ToString();
-			textBox15.Text = oku[StringResolver.GetString(739020998)].ToString();
-			textBox17.Text = oku[StringResolver.GetString(739020842)].ToString();
-			textBox7.Text = oku[StringResolver.GetString(739020837)].ToString();
-			textBox29.Text = oku[StringResolver.GetString(739020913)].ToString();
-			textBox30.Text = oku[StringResolver.GetString(739020725)].ToString();
-			textBox32.Text = oku[StringResolver.GetString(739020699)].ToString();
-			textBox34.Text = oku[StringResolver.GetString(739020776)].ToString();
-			textBox38.Text = oku[StringResolver.GetString(739020792)].ToString();
-			textBox36.Text = oku[StringResolver.GetString(739020751)].ToString();
-			textBox5.Text = oku[StringResolver.GetString(739020803)].ToString();
-			textBox2.Text = oku[StringResolver.GetString(739020931)].ToString();
-			textBox43.Text = oku[StringResolver.GetString(739020595)].ToString();
-			textBox44.Text = oku[StringResolver.GetString(739020589)].ToString();
-			textBox45.Text = oku[StringResolver.GetString(739021511)].ToString();
-			textBox46.Text = oku[StringResolver.GetString(739020822)].ToString();
+			ekle.CommandText = StringResolver.GetString(739036890) + tirnakKacir(comboBox1.Text) + StringResolver.GetString(739033046);
+			ekle.Connection = baglanti;
+			OleDbDataReader oku = ekle.ExecuteReader();
+			while (oku.Read())
+			{
+				textBox1.Text = oku[StringResolver.GetString(739021542)].ToString();
+				textBox4.Text = oku[StringResolver.GetString(739032851)].ToString();
+				textBox10.Text = oku[StringResolver.GetString(739022478)].ToString();
+				textBox12.Text = oku[StringResolver.GetString(739022579)].ToString();
+				textBox14.Text = oku[StringResolver.GetString(739022586)].ToString();
+				textBox16.Text = oku[StringResolver.GetString(739022574)].ToString();
+				textBox18.Text = oku[StringResolver.GetString(739022492)].ToString();
+				textBox8.Text = oku[StringResolver.GetString(739021357)].ToString();
+				textBox6.Text = oku[StringResolver.GetString(739021526)].ToString();
+				textBox19.Text = oku[StringResolver.GetString(739027228)].ToString();
+				textBox20.Text = oku[StringResolver.GetString(739027215)].ToString();
+				textBox21.Text = oku[StringResolver.GetString(739024525)].ToString();
+				textBox22.Text = oku[StringResolver.GetString(739023208)].ToString();
+				textBox23.Text = oku[StringResolver.GetString(739027321)].ToString();
+				textBox24.Text = oku[StringResolver.GetString(739021759)].ToString();
+				textBox25.Text = oku[StringResolver.GetString(739027736)].ToString();
+				textBox26.Text = oku[StringResolver.GetString(739021738)].ToString();
+				textBox27.Text = oku[StringResolver.GetString(739020896)].ToString();
+				textBox28.Text = oku[StringResolver.GetString(739020886)].ToString();
+				textBox31.Text = oku[StringResolver.GetString(739020868)].ToString();
+				textBox33.Text = oku[StringResolver.GetString(739036715)].ToString();
+				textBox35.Text = oku[StringResolver.GetString(739036696)].ToString();
+				textBox39.Text = oku[StringResolver.GetString(739020681)].ToString();
+				textBox37.Text = oku[StringResolver.GetString(739020760)].ToString();
+				textBox3.Text = oku[StringResolver.GetString(739021040)].ToString();
+				textBox9.Text = oku[StringResolver.GetString(739021027)].ToString();
+				textBox11.Text = oku[StringResolver.GetString(739021020)].ToString();
+				textBox13.Text = oku[StringResolver.GetString(739021000)].ToString();
+				textBox15.Text = oku[StringResolver.GetString(739020998)].ToString();
+				textBox17.Text = oku[StringResolver.GetString(739020842)].ToString();
+				textBox7.Text = oku[StringResolver.GetString(739020837)].ToString();
+				textBox29.Text = oku[StringResolver.GetString(739020913)].ToString();
+				textBox30.Text = oku[StringResolver.GetString(739020725)].ToString();
+				textBox32.Text = oku[StringResolver.GetString(739020699)].ToString();
+				textBox34.Text = oku[StringResolver.GetString(739020776)].ToString();
+				textBox38.Text = oku[StringResolver.GetString(739020792)].ToString();
+				textBox36.Text = oku[StringResolver.GetString(739020751)].ToString();
+				textBox5.Text = oku[StringResolver.GetString(739020803)].ToString();
+				textBox2.Text = oku[StringResolver.GetString(739020931)].ToString();
+				textBox43.Text = oku[StringResolver.GetString(739020595)].ToString();
+				textBox44.Text = oku[StringResolver.GetString(739020589)].ToString();
+				textBox45.Text = oku[StringResolver.GetString(739021511)].ToString();
+				textBox46.Text = oku[StringResolver.GetString(739020822)].ToString();
+			}
+			oku.Close();
 		}
-		oku.Close();
-		baglanti.Close();
+		finally
+		{
+			baglanti.Close();
+		}
 		ekle.Dispose();
 	}
 }

@@ -38,12 +38,12 @@ using System.Windows.Forms;
             }
 
             mainForm.Connection.Close();
-            if (typeCode == StringResolver.GetString(739030573))
-                typeComboBox.Text = StringResolver.GetString(739030559);
-            else if (typeCode == StringResolver.GetString(739030536))
-                typeComboBox.Text = StringResolver.GetString(739030650);
-            else if (typeCode == StringResolver.GetString(739030647))
-                typeComboBox.Text = StringResolver.GetString(739030625);
+            if (typeCode == StringResolver.GetString(739030559))
+                typeComboBox.Text = StringResolver.GetString(739030573);
+            else if (typeCode == StringResolver.GetString(739030650))
+                typeComboBox.Text = StringResolver.GetString(739030536);
+            else if (typeCode == StringResolver.GetString(739030625))
+                typeComboBox.Text = StringResolver.GetString(739030647);
             else
                 typeComboBox.Text = StringResolver.GetString(739029401);
 
@@ -65,45 +65,50 @@ using System.Windows.Forms;
                 typeCode = StringResolver.GetString(739030610);
 
             mainForm.Connection.Open();
-            checkCommand = new OleDbCommand(StringResolver.GetString(739043834) + nameTextBox.Text + StringResolver.GetString(739033046), mainForm.Connection);
-            bool canSave = originalName == nameTextBox.Text || checkCommand.ExecuteScalar() == null;
-            if (!canSave)
-                MessageBox.Show(StringResolver.GetString(739043777), StringResolver.GetString(739024729), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-            else
+            try
             {
-                string[] parts = new string[25];
-                parts[0] = StringResolver.GetString(739043688);
-                parts[1] = nameTextBox.Text;
-                parts[2] = StringResolver.GetString(739043651);
-                parts[3] = phoneMaskedTextBox.Text;
-                parts[4] = StringResolver.GetString(739043507);
-                parts[5] = secondPhoneMaskedTextBox.Text;
-                parts[6] = StringResolver.GetString(739043491);
-                parts[7] = addressTextBox.Text;
-                parts[8] = StringResolver.GetString(739043475);
-                parts[9] = cityTextBox.Text;
-                parts[10] = StringResolver.GetString(739043468);
-                parts[11] = districtTextBox.Text;
-                parts[12] = StringResolver.GetString(739043583);
-                parts[13] = taxOfficeTextBox.Text;
-                parts[14] = StringResolver.GetString(739043558);
-                parts[15] = taxNumberTextBox.Text;
-                parts[16] = StringResolver.GetString(739043541);
-                parts[17] = notesTextBox.Text;
-                parts[18] = StringResolver.GetString(739043384);
-                parts[19] = typeCode;
-                parts[20] = StringResolver.GetString(739043368);
-                parts[21] = groupComboBox.Text;
-                parts[22] = StringResolver.GetString(739032558);
-                parts[23] = recordId;
-                parts[24] = StringResolver.GetString(739033046);
-                updateSql = string.Concat(parts);
-                updateCommand = new OleDbCommand(updateSql, mainForm.Connection);
-                updateCommand.ExecuteNonQuery();
-                MessageBox.Show(StringResolver.GetString(739043355));
+                checkCommand = new OleDbCommand(StringResolver.GetString(739043834) + nameTextBox.Text + StringResolver.GetString(739033046), mainForm.Connection);
+                bool canSave = originalName == nameTextBox.Text || checkCommand.ExecuteScalar() == null;
+                if (!canSave)
+                    MessageBox.Show(StringResolver.GetString(739043777), StringResolver.GetString(739024729), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                else
+                {
+                    string[] parts = new string[25];
+                    parts[0] = StringResolver.GetString(739043688);
+                    parts[1] = nameTextBox.Text;
+                    parts[2] = StringResolver.GetString(739043651);
+                    parts[3] = phoneMaskedTextBox.Text;
+                    parts[4] = StringResolver.GetString(739043507);
+                    parts[5] = secondPhoneMaskedTextBox.Text;
+                    parts[6] = StringResolver.GetString(739043491);
+                    parts[7] = addressTextBox.Text;
+                    parts[8] = StringResolver.GetString(739043475);
+                    parts[9] = cityTextBox.Text;
+                    parts[10] = StringResolver.GetString(739043468);
+                    parts[11] = districtTextBox.Text;
+                    parts[12] = StringResolver.GetString(739043583);
+                    parts[13] = taxOfficeTextBox.Text;
+                    parts[14] = StringResolver.GetString(739043558);
+                    parts[15] = taxNumberTextBox.Text;
+                    parts[16] = StringResolver.GetString(739043541);
+                    parts[17] = notesTextBox.Text;
+                    parts[18] = StringResolver.GetString(739043384);
+                    parts[19] = typeCode;
+                    parts[20] = StringResolver.GetString(739043368);
+                    parts[21] = groupComboBox.Text;
+                    parts[22] = StringResolver.GetString(739032558);
+                    parts[23] = recordId;
+                    parts[24] = StringResolver.GetString(739033046);
+                    updateSql = string.Concat(parts);
+                    updateCommand = new OleDbCommand(updateSql, mainForm.Connection);
+                    updateCommand.ExecuteNonQuery();
+                    MessageBox.Show(StringResolver.GetString(739043355));
+                }
             }
-
-            mainForm.Connection.Close();
+            finally
+            {
+                mainForm.Connection.Close();
+            }
         }
 
         private void NameTextBox_TextChanged(object sender, EventArgs e)

@@ -52,13 +52,16 @@ public sealed partial class RecordEntryForm : Form
        // Brackets quote the name as a column identifier, and removing ] keeps the text from
        // closing the bracket early. Each name adds a DOUBLE column to tbl.
        OleDbCommand command = new OleDbCommand("ALTER TABLE tbl ADD [" + accountNameTextBox.Text.Replace("]", "") + "] DOUBLE", mainForm.Connection);
-       command.ExecuteNonQuery();
-        mainForm.Connection.Close();
+       try { command.ExecuteNonQuery(); }
+       finally
+       {
+           command.Dispose();
+           mainForm.Connection.Close();
+       }
 
 		this.Close();
 
-        // Throws NullReferenceException when no handler has been added.
-        closed();
+        if (closed != null) closed();
     }
 
     ClosedHandler closed;

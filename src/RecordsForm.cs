@@ -50,8 +50,8 @@ public sealed class RecordsForm : Form
         var adapter = new OleDbDataAdapter(query, mainForm.Connection);
         var dataSet = new DataSet();
         mainForm.Connection.Open();
-        adapter.Fill(dataSet);
-        mainForm.Connection.Close();
+        try { adapter.Fill(dataSet); }
+        finally { mainForm.Connection.Close(); }
         recordsGrid.DataSource = dataSet.Tables[0];
         // The column indexes depend on the column order of the cari table. Columns 0 and 6 are
         // hidden here but are still read by the delete handler.
@@ -82,8 +82,8 @@ public sealed class RecordsForm : Form
         adapter.SelectCommand.Parameters.AddWithValue("?", endPicker.Text);
         var dataSet = new DataSet();
         mainForm.Connection.Open();
-        adapter.Fill(dataSet);
-        mainForm.Connection.Close();
+        try { adapter.Fill(dataSet); }
+        finally { mainForm.Connection.Close(); }
         recordsGrid.DataSource = dataSet.Tables[0];
         recordsGrid.Columns[0].Visible = false;
         recordsGrid.Columns[6].Visible = false;
@@ -109,45 +109,52 @@ public sealed class RecordsForm : Form
     private void DeleteMenuItem_Click(object sender, EventArgs e)
     {
         mainForm.Connection.Open();
-        command.Connection = mainForm.Connection;
-        command.CommandText = "select BAKIYE from cari where CARIKOD=?";
-        command.Parameters.Clear();
-        // Hidden column 6 holds the account code, and hidden column 0 holds the entry ID used by
-        // the deletes.
-        command.Parameters.AddWithValue("?", recordsGrid.CurrentRow.Cells[6].Value);
-        reader = command.ExecuteReader();
-
-        // If several rows match the account code, the balance of the last one read is used.
-        while (reader.Read())
+        try
         {
-            currentBalance = Convert.ToDouble(reader["BAKIYE"]);
+            command.Connection = mainForm.Connection;
+            command.CommandText = "select BAKIYE from cari where CARIKOD=?";
+            command.Parameters.Clear();
+            // Hidden column 6 holds the account code, and hidden column 0 holds the entry ID used by
+            // the deletes.
+            command.Parameters.AddWithValue("?", recordsGrid.CurrentRow.Cells[6].Value);
+            reader = command.ExecuteReader();
+
+            // If several rows match the account code, the balance of the last one read is used.
+            while (reader.Read())
+            {
+                currentBalance = Convert.ToDouble(reader["BAKIYE"]);
+            }
+
+            reader.Close();
+            recordType = recordsGrid.CurrentRow.Cells[5].Value.ToString();
+            amount = Convert.ToDouble(recordsGrid.CurrentRow.Cells[2].Value);
+            // A creditor-type entry adds its amount back and a debtor-type entry subtracts it; any
+            // other type leaves the balance as it is. For example, a balance of 500 and an entry of
+            // 120 give 620 for a creditor and 380 for a debtor.
+            newBalance = currentBalance;
+            if (recordType == "2-Alacaklılar  " || recordType == "A") newBalance = currentBalance + amount;
+            if (recordType == "3-Borçlular    " || recordType == "R") newBalance = currentBalance - amount;
+
+            // The account code parameter is added a second time because the parameters were cleared
+            // after the select.
+            command.CommandText = "update cari set BAKIYE=? where CARIKOD=?";
+            command.Parameters.Clear();
+            command.Parameters.AddWithValue("?", newBalance);
+            command.Parameters.AddWithValue("?", recordsGrid.CurrentRow.Cells[6].Value);
+            command.ExecuteNonQuery();
+            command.CommandText = "delete from cekden where ID=?";
+            command.Parameters.Clear();
+            command.Parameters.AddWithValue("?", recordsGrid.CurrentRow.Cells[0].Value);
+            command.ExecuteNonQuery();
+            command.CommandText = "delete from carikart where ID=?";
+            command.Parameters.Clear();
+            command.Parameters.AddWithValue("?", recordsGrid.CurrentRow.Cells[0].Value);
+            command.ExecuteNonQuery();
         }
-
-        reader.Close();
-        recordType = recordsGrid.CurrentRow.Cells[5].Value.ToString();
-        amount = Convert.ToDouble(recordsGrid.CurrentRow.Cells[2].Value);
-        // A creditor-type entry adds its amount back and a debtor-type entry subtracts it. For
-        // example, a balance of 500 and an entry of 120 give 620 for a creditor and 380 for a
-        // debtor.
-        if (recordType == "2-Alacaklılar  " || recordType == "R") newBalance = currentBalance + amount;
-        if (recordType == "3-Borçlular    " || recordType == "A") newBalance = currentBalance - amount;
-
-        // The account code parameter is added a second time because the parameters were cleared
-        // after the select.
-        command.CommandText = "update cari set BAKIYE=? where CARIKOD=?";
-        command.Parameters.Clear();
-        command.Parameters.AddWithValue("?", newBalance);
-        command.Parameters.AddWithValue("?", recordsGrid.CurrentRow.Cells[6].Value);
-        command.ExecuteNonQuery();
-        command.CommandText = "delete from cekden where ID=?";
-        command.Parameters.Clear();
-        command.Parameters.AddWithValue("?", recordsGrid.CurrentRow.Cells[0].Value);
-        command.ExecuteNonQuery();
-        command.CommandText = "delete from carikart where ID=?";
-        command.Parameters.Clear();
-        command.Parameters.AddWithValue("?", recordsGrid.CurrentRow.Cells[0].Value);
-        command.ExecuteNonQuery();
-        mainForm.Connection.Close();
+        finally
+        {
+            mainForm.Connection.Close();
+        }
         MessageBox.Show("Seçilen Kayıt Silinmiştir...");
     }
 

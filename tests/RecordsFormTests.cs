@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -75,7 +76,8 @@ public class RecordsFormTests
 
             Dialogs.Answer(DialogResult.OK, () => Private.Get<ToolStripMenuItem>(form, "deleteMenuItem").PerformClick());
 
-            Assert.Equal(1000.0, db.Scalar("select BAKIYE from cari where CARIKOD='K4'"));
+            // R is a debtor type, so its amount is taken away.
+            Assert.Equal(0.0, db.Scalar("select BAKIYE from cari where CARIKOD='K4'"));
             Assert.Equal(0L, db.Scalar("select count(*) from cekden where ID=4"));
             Assert.Equal(0L, db.Scalar("select count(*) from carikart where ID=4"));
             Assert.Equal(1L, db.Scalar("select count(*) from cekden"));
@@ -83,18 +85,41 @@ public class RecordsFormTests
     }
 
     [Fact]
-    public void DeletingAnATypeEntryTakesItsAmountAwayFromTheBalance()
+    public void DeletingACreditorEntryAddsItsAmountBackAndOtherTypesKeepTheBalance()
     {
         using (TestDatabase db = WithEntries())
         {
             RecordsForm form = db.Open(new RecordsForm());
             Private.Get<Button>(form, "searchButton").PerformClick();
             DataGridView grid = Private.Get<DataGridView>(form, "recordsGrid");
+            ToolStripMenuItem delete = Private.Get<ToolStripMenuItem>(form, "deleteMenuItem");
+
             grid.CurrentCell = grid.Rows[0].Cells[1];
+            Dialogs.Answer(DialogResult.OK, () => delete.PerformClick());
+            grid.CurrentCell = grid.Rows[4].Cells[1];
+            Dialogs.Answer(DialogResult.OK, () => delete.PerformClick());
 
-            Dialogs.Answer(DialogResult.OK, () => Private.Get<ToolStripMenuItem>(form, "deleteMenuItem").PerformClick());
+            Assert.Equal(240.0, db.Scalar("select BAKIYE from cari where CARIKOD='K1'"));
+            Assert.Equal(75.0, db.Scalar("select BAKIYE from cari where CARIKOD='K5'"));
+        }
+    }
 
-            Assert.Equal(0.0, db.Scalar("select BAKIYE from cari where CARIKOD='K1'"));
+    [Fact]
+    public void AFailedSearchLeavesTheNextOneWorking()
+    {
+        using (TestDatabase db = WithEntries())
+        {
+            RecordsForm form = db.Open(new RecordsForm());
+            ComboBox category = Private.Get<ComboBox>(form, "categoryComboBox");
+            Button search = Private.Get<Button>(form, "searchButton");
+
+            // A category typed by hand that is not in the list gives no query.
+            category.Text = "6-Diğer";
+            Assert.ThrowsAny<Exception>(() => search.PerformClick());
+
+            category.Text = "4-Müşteriler   ";
+            search.PerformClick();
+            Assert.Equal(new[] { "Müşteri" }, Titles(form));
         }
     }
 }

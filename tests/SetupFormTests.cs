@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -22,6 +23,27 @@ public class SetupFormTests
 
             Assert.Equal(new object[] { "Ziraat", "Yapı [Kredi" }, accounts.Items.Cast<object>());
             Assert.Equal("DOUBLE", db.Scalar("select type from pragma_table_info('tbl') where name = 'Yapı [Kredi'"));
+        }
+    }
+
+    [Fact]
+    public void AnAccountThatCannotBeAddedLeavesTheNextAddWorking()
+    {
+        using (TestDatabase db = new TestDatabase())
+        {
+            // Shown alone, with no closed handler registered.
+            RecordEntryForm entry = db.Open(new RecordEntryForm());
+            TextBox name = Private.Get<TextBox>(entry, "accountNameTextBox");
+            Button add = Private.Get<Button>(entry, "addButton");
+            name.Text = "Ziraat";
+            add.PerformClick();
+
+            name.Text = "Ziraat";
+            Assert.ThrowsAny<Exception>(() => add.PerformClick());
+
+            name.Text = "Vakıf";
+            add.PerformClick();
+            Assert.Equal(2L, db.Scalar("select count(*) from pragma_table_info('tbl') where name in ('Ziraat', 'Vakıf')"));
         }
     }
 }
