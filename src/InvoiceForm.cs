@@ -71,6 +71,7 @@ public sealed partial class InvoiceForm : Form
     ArrayList array1 = new ArrayList();
     ArrayList array2 = new ArrayList();
     OleDbCommand komut = new OleDbCommand();
+    Font pogt = new Font(StringResolver.GetString(739027788), 11f);
 
     public InvoiceForm(int id, string faturaturu)
     {
@@ -154,7 +155,7 @@ public sealed partial class InvoiceForm : Form
                 return;
             }
             RemoveEmptyRows();
-            CalculateTotals();
+            if (!CalculateTotals()) return;
             mainForm.Connection.Open();
             komut.Connection = mainForm.Connection;
             komut.CommandText = StringResolver.GetString(739022383);
@@ -180,6 +181,7 @@ public sealed partial class InvoiceForm : Form
             komut.ExecuteNonQuery();
             komut.CommandText = StringResolver.GetString(739022229);
             int newId = Convert.ToInt32(komut.ExecuteScalar());
+            invoiceId = newId;
             mainForm.Connection.Close();
             savedTotal = Convert.ToDouble(grandTotalLabel.Text);
             SaveRows(newId);
@@ -295,7 +297,10 @@ public sealed partial class InvoiceForm : Form
     }
     private void Datagrid_UserAddedRow(object sender, DataGridViewRowEventArgs e)
     { }
-    private void CalculateTotals()
+    /// <summary>
+    /// Fills each row's amounts and the totals; false when a cell does not hold a number.
+    /// </summary>
+    private bool CalculateTotals()
     {
         try
         {
@@ -329,10 +334,12 @@ public sealed partial class InvoiceForm : Form
                     taxAmountLabel.Text = (total - net).ToString(StringResolver.GetString(739027753));
                 }
             }
+            return true;
         }
         catch
         {
             MessageBox.Show(StringResolver.GetString(739021728), StringResolver.GetString(739024729), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
         }
     }
     private void Datagrid_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
@@ -346,6 +353,9 @@ public sealed partial class InvoiceForm : Form
         int asd = 0;
         while (asd == 0 && datagrid.Rows.Count > 0)
         {
+            // A pass ends at the first removal, since the rows shift under the loop; the passes
+            // end when one finds no empty row.
+            asd = 1;
             foreach (DataGridViewRow row in datagrid.Rows)
             {
                 if (row.Cells[1].Value == null)
@@ -353,8 +363,8 @@ public sealed partial class InvoiceForm : Form
                     int test = row.Index;
                     datagrid.Rows.RemoveAt(test);
                     asd = 0;
+                    break;
                 }
-                else asd = 1;
             }
         }
     }
@@ -412,7 +422,7 @@ public sealed partial class InvoiceForm : Form
             infoBox.Text = dr[StringResolver.GetString(739022478)].ToString();
             detailLabel1.Text = dr[StringResolver.GetString(739022586)].ToString();
             detailLabel2.Text = dr[StringResolver.GetString(739022579)].ToString();
-            contactLabel.Text = dr[StringResolver.GetString(739022579)].ToString();
+            contactLabel.Text = dr[StringResolver.GetString(739022574)].ToString();
             da.Dispose();
             tablo.Clear();
             mainForm.Connection.Close();
@@ -497,11 +507,11 @@ public sealed partial class InvoiceForm : Form
                 datagrid.CurrentRow.Cells[4].Value = read[StringResolver.GetString(739021066)];
             else if (priceLevel == StringResolver.GetString(739030559))
                 datagrid.CurrentRow.Cells[4].Value = read[StringResolver.GetString(739030559)];
-            if (priceLevel == StringResolver.GetString(739030650))
+            else if (priceLevel == StringResolver.GetString(739030650))
                 datagrid.CurrentRow.Cells[4].Value = read[StringResolver.GetString(739030650)];
-            if (priceLevel == StringResolver.GetString(739030625))
+            else if (priceLevel == StringResolver.GetString(739030625))
                 datagrid.CurrentRow.Cells[4].Value = read[StringResolver.GetString(739030625)];
-            if (priceLevel == StringResolver.GetString(739030610))
+            else if (priceLevel == StringResolver.GetString(739030610))
                 datagrid.CurrentRow.Cells[4].Value = read[StringResolver.GetString(739030610)];
             datagrid.CurrentRow.Cells[8].Value = read[StringResolver.GetString(739027736)];
         }
@@ -583,7 +593,6 @@ public sealed partial class InvoiceForm : Form
         try
         {
             int pageBottom = e.PageBounds.Size.Height - 10;
-            Font pogt = new Font(StringResolver.GetString(739027788), 11f);
             Brush hjkl = Brushes.Black;
             printPoint.X = accountNameX;
             printPoint.Y = accountNameY;

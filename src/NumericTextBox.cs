@@ -1,7 +1,8 @@
 #pragma warning disable 1591
 
 /// <summary>
-/// Accepts only digits, number separators, the negative sign, backspace and optionally spaces
+/// Accepts only digits, number separators, the negative sign, control keys such as backspace and
+/// the copy, cut, paste and select-all shortcuts, and optionally spaces
 /// </summary>
 public sealed class NumericTextBox : System.Windows.Forms.TextBox
 {
@@ -41,7 +42,7 @@ public sealed class NumericTextBox : System.Windows.Forms.TextBox
                     || keyInput.Equals(negativeSign))))
         {
         }
-        else if ((e.KeyChar == 8))
+        else if (char.IsControl(e.KeyChar))
         {
         }
         else if ((spacesAllowed && (e.KeyChar == ' ')))

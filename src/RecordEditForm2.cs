@@ -296,67 +296,68 @@ public sealed class RecordEditForm2 : Form {
 	private void SaveButton_Click(object sender, EventArgs e) {
 		bool canSave = true;
 		this.mainForm.Connection.Open();
-		double price1, rate, price5, price2, price3, price4;
-		// Both duplicate-check commands are built before it is known whether they will run; each
-		// executes only when the matching NameChanged or CodeChanged test is true, so an unchanged
-		// value is never checked against itself.
-		OleDbCommand nameCheck = new OleDbCommand(StringResolver.GetString(739023809) + Escape(this.nameTextBox.Text) + StringResolver.GetString(739033046), this.mainForm.Connection);
-		OleDbCommand codeCheck = new OleDbCommand(StringResolver.GetString(739023639) + Escape(this.codeTextBox.Text) + StringResolver.GetString(739033046), this.mainForm.Connection);
-		// Both checks run even after the first one fails, so the user may see two warnings before
-		// the save is skipped.
-		if (this.NameChanged() && nameCheck.ExecuteScalar() != null) {
-			canSave = false;
-			MessageBox.Show(StringResolver.GetString(739023707), StringResolver.GetString(739024729), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+		try {
+			double price1, rate, price5, price2, price3, price4;
+			// Both duplicate-check commands are built before it is known whether they will run; each
+			// executes only when the matching NameChanged or CodeChanged test is true, so an unchanged
+			// value is never checked against itself.
+			OleDbCommand nameCheck = new OleDbCommand(StringResolver.GetString(739023809) + Escape(this.nameTextBox.Text) + StringResolver.GetString(739033046), this.mainForm.Connection);
+			OleDbCommand codeCheck = new OleDbCommand(StringResolver.GetString(739023639) + Escape(this.codeTextBox.Text) + StringResolver.GetString(739033046), this.mainForm.Connection);
+			// Both checks run even after the first one fails, so the user may see two warnings before
+			// the save is skipped.
+			if (this.NameChanged() && nameCheck.ExecuteScalar() != null) {
+				canSave = false;
+				MessageBox.Show(StringResolver.GetString(739023707), StringResolver.GetString(739024729), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			}
+			if (this.CodeChanged() && codeCheck.ExecuteScalar() != null) {
+				canSave = false;
+				MessageBox.Show(StringResolver.GetString(739023510), StringResolver.GetString(739024729), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			}
+			// Each field that fails to parse, including an empty box, is saved as 0 rather than
+			// blocking the save; for example, a price box holding "abc" writes 0 for that price.
+			if (canSave) {
+				try {
+					price1 = double.Parse(this.priceTextBox1.Text);
+				} catch {
+					price1 = 0.0;
+				}
+				try {
+					rate = double.Parse(this.rateTextBox.Text);
+				} catch {
+					rate = 0.0;
+				}
+				try {
+					price5 = double.Parse(this.priceTextBox5.Text);
+				} catch {
+					price5 = 0.0;
+				}
+				try {
+					price2 = double.Parse(this.priceTextBox2.Text);
+				} catch {
+					price2 = 0.0;
+				}
+				try {
+					price3 = double.Parse(this.priceTextBox3.Text);
+				} catch {
+					price3 = 0.0;
+				}
+				try {
+					price4 = double.Parse(this.priceTextBox4.Text);
+				} catch {
+					price4 = 0.0;
+				}
+				// Numbers are appended with the current culture's double-to-string conversion, so the
+				// decimal separator in the statement follows the user's locale settings. Text values
+				// pass through Escape first so an apostrophe in a name or code is doubled and stays
+				// inside its quoted literal.
+				string commandText = StringResolver.GetString(739023567) + Escape(this.codeTextBox.Text) + StringResolver.GetString(739023393) + Escape(this.nameTextBox.Text) + StringResolver.GetString(739023383) + Escape(this.categoryComboBox.Text) + StringResolver.GetString(739023481) + price1 + StringResolver.GetString(739023462) + rate + StringResolver.GetString(739023440) + Escape(this.unitComboBox.Text) + StringResolver.GetString(739023290) + price5 + StringResolver.GetString(739023274) + price2 + StringResolver.GetString(739023259) + price3 + StringResolver.GetString(739023240) + price4 + StringResolver.GetString(739023353) + this.recordId + StringResolver.GetString(739033046);
+				OleDbCommand updateCommand = new OleDbCommand(commandText, this.mainForm.Connection);
+				updateCommand.ExecuteNonQuery();
+				MessageBox.Show(StringResolver.GetString(739023333));
+			}
+		} finally {
+			this.mainForm.Connection.Close();
 		}
-		if (this.CodeChanged() && codeCheck.ExecuteScalar() != null) {
-			canSave = false;
-			MessageBox.Show(StringResolver.GetString(739023510), StringResolver.GetString(739024729), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-		}
-		// Each field that fails to parse, including an empty box, is saved as 0 rather than
-		// blocking the save; for example, a price box holding "abc" writes 0 for that price.
-		if (canSave) {
-			try {
-				price1 = double.Parse(this.priceTextBox1.Text);
-			} catch {
-				price1 = 0.0;
-			}
-			try {
-				rate = double.Parse(this.rateTextBox.Text);
-			} catch {
-				rate = 0.0;
-			}
-			try {
-				price5 = double.Parse(this.priceTextBox5.Text);
-			} catch {
-				price5 = 0.0;
-			}
-			try {
-				price2 = double.Parse(this.priceTextBox2.Text);
-			} catch {
-				price2 = 0.0;
-			}
-			try {
-				price3 = double.Parse(this.priceTextBox3.Text);
-			} catch {
-				price3 = 0.0;
-			}
-			try {
-				price4 = double.Parse(this.priceTextBox4.Text);
-			} catch {
-				price4 = 0.0;
-			}
-			// Numbers are appended with the current culture's double-to-string conversion, so the
-			// decimal separator in the statement follows the user's locale settings. Text values
-			// pass through Escape first so an apostrophe in a name or code is doubled and stays
-			// inside its quoted literal.
-			string commandText = StringResolver.GetString(739023567) + Escape(this.codeTextBox.Text) + StringResolver.GetString(739023393) + Escape(this.nameTextBox.Text) + StringResolver.GetString(739023383) + Escape(this.categoryComboBox.Text) + StringResolver.GetString(739023481) + price1 + StringResolver.GetString(739023462) + rate + StringResolver.GetString(739023440) + Escape(this.unitComboBox.Text) + StringResolver.GetString(739023290) + price5 + StringResolver.GetString(739023274) + price2 + StringResolver.GetString(739023259) + price3 + StringResolver.GetString(739023240) + price4 + StringResolver.GetString(739023353) + this.recordId + StringResolver.GetString(739033046);
-			OleDbCommand updateCommand = new OleDbCommand(commandText, this.mainForm.Connection);
-			updateCommand.ExecuteNonQuery();
-			MessageBox.Show(StringResolver.GetString(739023333));
-		}
-		// The connection is closed only on this path; an exception from a query or the update
-		// leaves it open, and the next Open on it then throws.
-		this.mainForm.Connection.Close();
 	}
 	private void Form_Load(object sender, EventArgs e) {
 		this.LoadUnits();
@@ -412,10 +413,11 @@ public sealed class RecordEditForm2 : Form {
 	/// A plain, case-sensitive comparison, so changing only letter case counts as a change and
 	/// triggers the duplicate check.
 	/// </summary>
+	// The database compares text regardless of case, so a change of case alone is no change.
 	private bool NameChanged() {
-		return (this.originalName == this.nameTextBox.Text) ? false : true;
+		return string.Equals(this.originalName, this.nameTextBox.Text, StringComparison.CurrentCultureIgnoreCase) ? false : true;
 	}
 	private bool CodeChanged() {
-		return (this.originalCode == this.codeTextBox.Text) ? false : true;
+		return string.Equals(this.originalCode, this.codeTextBox.Text, StringComparison.CurrentCultureIgnoreCase) ? false : true;
 	}
 }

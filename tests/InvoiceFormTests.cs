@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,6 +20,32 @@ public class InvoiceFormTests
 
             Assert.Equal("STK-1", Private.Get<DataGridView>(form, "datagrid").Rows[0].Cells[0].Value);
             Assert.False(search.Visible);
+        }
+    }
+
+    [Fact]
+    public void EmptyRowsGoBeforePrintingAndAFaultyCellStopsTheSave()
+    {
+        using (TestDatabase db = new TestDatabase())
+        {
+            InvoiceForm form = db.Open(new InvoiceForm(-1, StringResolver.GetString(739024591)));
+            DataGridView grid = Private.Get<DataGridView>(form, "datagrid");
+            grid.Rows.Add();
+            grid.Rows.Add();
+            grid.Rows[2].Cells[1].Value = "Elma";
+
+            // The print layout's own connection is hidden, so printing stops after the rows.
+            Assert.ThrowsAny<Exception>(() => Private.Get<Button>(form, "printButton").PerformClick());
+            Assert.Equal(new object[] { "Elma" }, grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[1].Value));
+
+            Private.Get<TextBox>(form, "accountCodeBox").Text = "7";
+            grid.Rows[0].Cells[0].Value = "STK-1";
+            grid.Rows[0].Cells[2].Value = "iki";
+            grid.Rows[0].Cells[3].Value = "adet";
+            grid.Rows[0].Cells[4].Value = "10";
+            int messages = 0;
+            Dialogs.Handle(Private.Get<Button>(form, "saveButton").PerformClick, delegate(Form message) { messages++; message.DialogResult = DialogResult.OK; });
+            Assert.Equal(1, messages);
         }
     }
 }

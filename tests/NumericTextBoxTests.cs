@@ -13,7 +13,7 @@ public class NumericTextBoxTests
     }
 
     [Fact]
-    public void LetsThroughDigitsTheCulturesSeparatorsSignAndBackspaceOnly()
+    public void LetsThroughDigitsTheCulturesSeparatorsSignAndControlKeysOnly()
     {
         Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
         NumericTextBox box = new NumericTextBox();
