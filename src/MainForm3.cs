@@ -16,6 +16,9 @@ public sealed class MainForm3 : Form
     private Point yazici;
     private int sayfa;
     private Font font=null;
+    private Font fontr = new Font("Segoe UI", 8, FontStyle.Regular);//font atamalarımız fonttaki değeri 8 syapmamızın nedeni sayfada görünecek değer
+    private Font fontb = new Font("Segoe UI", 8, FontStyle.Bold);
+    private Font fontstb = new Font("Segoe UI", 10, FontStyle.Bold);
     private IContainer components = null;
     private DateTimePicker dTer;
     private Label label1;
@@ -81,13 +84,13 @@ public sealed class MainForm3 : Form
 
     private void satiralarıaktar()
     {
+        toplam = 0;
         foreach(DataGridViewRow gridsatir in Dter_Data.Rows)
         {
             toplam = toplam + Convert.ToDouble(gridsatir.Cells["Miktar"].Value) * Convert.ToDouble(gridsatir.Cells["Birim_Fiyat"].Value);//toplam değerimizi birleştirdik
         }
-        // toplam is a field that is not reset here, and the amount is appended to the label's
-        // existing text.
-        lblgenel.Text=lblgenel.Text + "  " + toplam.ToString()+"₺"; //birleştirdiğimiz değeri label komutu ile yazdırdık
+        // The amount follows the label's own caption, so each date shows its own total.
+        lblgenel.Text=StringResolver.GetString(739043864) + "  " + toplam.ToString()+"₺"; //birleştirdiğimiz değeri label komutu ile yazdırdık
     }
 
     private void cbFilitr_CheckedChanged(object sender, EventArgs e)
@@ -123,6 +126,7 @@ public sealed class MainForm3 : Form
     private void dTer_ValueChanged(object sender, EventArgs e)
     {
         yazdir();//dter_Data datagridviewına değerleri attık
+        satiralarıaktar();
     }
 
     private void btngoster_Click(object sender, EventArgs e)//kar ve ödenmeyen miktarı
@@ -130,34 +134,45 @@ public sealed class MainForm3 : Form
         if (cbFilitr.Checked)
         {
             double kar = 0;
-            Dter_Data.Columns.Add("Ödenen", "Ödenenler");
-            Dter_Data.Columns.Add("Ödenmemiş", "Ödenmemiş");
+            // A cell is found by the first column of its name, so a second column of the same name
+            // would stay empty.
+            if (!Dter_Data.Columns.Contains("Ödenen")) Dter_Data.Columns.Add("Ödenen", "Ödenenler");
+            if (!Dter_Data.Columns.Contains("Ödenmemiş")) Dter_Data.Columns.Add("Ödenmemiş", "Ödenmemiş");
             
             OleDbCommand komut = new OleDbCommand();
-            // The connection is opened once for all the per-row queries and closed after the loop.
+            // The connection is opened once for all the per-row queries and closed after the loop,
+            // also when a row fails.
             Al.Connection.Open();
             komut.Connection=Al.Connection;
            
-            foreach(DataGridViewRow row in Dter_Data.Rows) {
-                // Column 1 is the product name, and its text is used as the Urunadı match value.
-                string emirsatir = row.Cells[1].Value.ToString();//cells[1] i sorgumuz ile verdim ve emirsatir içerisine attım
+            try
+            {
+                foreach(DataGridViewRow row in Dter_Data.Rows) {
+                    // Column 1 is the product name, and its text is used as the Urunadı match value.
+                    string emirsatir = row.Cells[1].Value.ToString();//cells[1] i sorgumuz ile verdim ve emirsatir içerisine attım
 
-                komut.CommandText = " select Sum(Ödenen) from Cari_sat where Cari_sat.Urunadı = ?";
-                komut.Parameters.Clear();
-                komut.Parameters.AddWithValue("?", emirsatir);
+                    komut.CommandText = " select Sum(Ödenen) from Cari_sat where Cari_sat.Urunadı = ?";
+                    komut.Parameters.Clear();
+                    komut.Parameters.AddWithValue("?", emirsatir);
                 
-                row.Cells["Ödenen"].Value = Convert.ToDouble(komut.ExecuteScalar());
-                // The unpaid sum is quantity times (unit price minus paid), e.g. Miktar 4,
-                // Birim_Fiyat 10, Ödenen 6 gives 16.
-                row.Cells["Ödenmemiş"].Value =Convert.ToDouble(row.Cells["Miktar"].Value)*(Convert.ToDouble(row.Cells["Birim_Fiyat"].Value) - Convert.ToDouble(row.Cells["Ödenen"].Value));
-                toplam = toplam+Convert.ToDouble(row.Cells["Miktar"].Value) * Convert.ToDouble(row.Cells["Birim_Fiyat"].Value);
-                kar = kar + Convert.ToDouble(row.Cells["Ödenmemiş"].Value);
+                    // A product with no paid amount gives no sum, which counts as nothing paid.
+                    object odenen = komut.ExecuteScalar();
+                    row.Cells["Ödenen"].Value = odenen == DBNull.Value ? 0 : Convert.ToDouble(odenen);
+                    // The unpaid sum is quantity times (unit price minus paid), e.g. Miktar 4,
+                    // Birim_Fiyat 10, Ödenen 6 gives 16.
+                    row.Cells["Ödenmemiş"].Value =Convert.ToDouble(row.Cells["Miktar"].Value)*(Convert.ToDouble(row.Cells["Birim_Fiyat"].Value) - Convert.ToDouble(row.Cells["Ödenen"].Value));
+                    toplam = toplam+Convert.ToDouble(row.Cells["Miktar"].Value) * Convert.ToDouble(row.Cells["Birim_Fiyat"].Value);
+                    kar = kar + Convert.ToDouble(row.Cells["Ödenmemiş"].Value);
 
-                lbOdenen.Text = "Ödenen-";
-                lbKar.Text ="Özet-";
-                lblkar.Text=kar.ToString()+"₺";
+                    lbOdenen.Text = "Ödenen-";
+                    lbKar.Text ="Özet-";
+                    lblkar.Text=kar.ToString()+"₺";
+                }
             }
-            Al.Connection.Close();
+            finally
+            {
+                Al.Connection.Close();
+            }
         }
         else MessageBox.Show(StringResolver.GetString(739044238), StringResolver.GetString(739044107), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
@@ -188,13 +203,9 @@ public sealed class MainForm3 : Form
 
     private void Belge_Yazdirici(object sender, PrintPageEventArgs e)
     {
-        System.Drawing.Font fontr = new System.Drawing.Font("Segoe UI", 8, FontStyle.Regular);//font atamalarımız fonttaki değeri 8 syapmamızın nedeni sayfada görünecek değer
-        System.Drawing.Font fontb = new System.Drawing.Font("Segoe UI", 8, FontStyle.Bold);
-        System.Drawing.Font fontstb = new System.Drawing.Font("Segoe UI", 10, FontStyle.Bold);
         System.Drawing.Brush firca = Brushes.Black;
-        // This is the full page height, margins included, and it is the limit for rows on one
-        // page.
-        int yax = e.PageBounds.Size.Height;
+        // Rows stop at the bottom margin, where the printable area of the page ends.
+        int yax = e.MarginBounds.Bottom;
         //x ekseni
         yazici.X = 30;
         yazici.Y = 30;
@@ -245,7 +256,7 @@ public sealed class MainForm3 : Form
             yazici.Y += 25;
             yazici.X = 30;
             sayfa++;
-            // When Y reaches the page height the loop ends and another PrintPage call resumes from
+            // When Y reaches the bottom margin the loop ends and another PrintPage call resumes from
             // sayfa.
             e.HasMorePages = yazici.Y >= yax;
         }
@@ -255,8 +266,8 @@ public sealed class MainForm3 : Form
         yazici.Y += 25;
         e.Graphics.DrawString(lblgenel.Text, fontstb, firca, yazici);
         yazici.Y += 25;
-        e.Graphics.DrawString("Bugünlük Kar: " + lblkar.Text + "₺", fontb, firca, yazici);
-        // The footer can push Y past the page height and request one more page. That page prints
+        e.Graphics.DrawString("Bugünlük Kar: " + lblkar.Text, fontb, firca, yazici);
+        // The footer can push Y past the bottom margin and request one more page. That page prints
         // only headers and the footer again, since sayfa is already at RowCount.
         e.HasMorePages = yazici.Y >= yax;
 

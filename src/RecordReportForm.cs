@@ -84,6 +84,12 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
     
     private System.Drawing.Font rowFont;
     
+    private System.Drawing.Font regularFont = new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Regular);
+    
+    private System.Drawing.Font boldFont = new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold);
+    
+    private System.Drawing.Font headerFont = new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold);
+    
     private System.ComponentModel.IContainer components = null;
 
     /// <summary>
@@ -180,8 +186,8 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
                 this.amount = (-1 * this.amount);
             }
             this.balance = (this.balance + this.amount);
-            // With "#,#.00" a zero balance prints as ".00", since "#" shows no digit for zero.
-            row.Cells["Bakiye"].Value = this.balance.ToString("#,#.00");
+            // "#,0.00" keeps the zero before the point, so a zero balance shows as "0.00".
+            row.Cells["Bakiye"].Value = this.balance.ToString("#,0.00");
         }
     }
 
@@ -204,11 +210,8 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
     /// </summary>
     private void printDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
     {
-        System.Drawing.Font regularFont = new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Regular);
-        System.Drawing.Font boldFont = new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold);
-        System.Drawing.Font headerFont = new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold);
         System.Drawing.Brush brush = System.Drawing.Brushes.Black;
-        int pageHeight = e.PageBounds.Size.Height;
+        int pageHeight = e.MarginBounds.Bottom;
         this.drawPosition.X = 20;
         this.drawPosition.Y = 20;
         e.Graphics.DrawString(this.companyNameLabel.Text, headerFont, brush, this.drawPosition);
@@ -234,13 +237,11 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         e.Graphics.DrawString("Tarih", headerFont, brush, this.drawPosition);
         this.drawPosition.X = 100;
         this.drawPosition.Y = 160;
-        // Stops at the page's full height, not its printable margin, so the last rows on a page
-        // may fall past the margin.
+        // Stops at the bottom margin, where the printable area of the page ends.
         while (((this.drawPosition.Y < pageHeight) 
                     && (this.rowIndex < this.movementsGrid.RowCount)))
         {
-            // Fonts are created anew on every page, so on the first row of each page rowFont never
-            // equals regularFont and that row is bold; after that rows alternate.
+            // The fonts are kept on the form, so rows alternate across page breaks too.
             if ((this.rowFont == regularFont))
             {
                 this.rowFont = boldFont;

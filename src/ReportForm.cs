@@ -27,6 +27,9 @@ public sealed partial class ReportForm : Form
 	/// restarting on each page.
 	/// </summary>
 	Font rowFont;
+    Font font1 = new Font("Arial", 8, FontStyle.Regular);
+    Font font2 = new Font("Arial", 8, FontStyle.Bold);
+    Font font3 = new Font("Arial", 10, FontStyle.Bold);
     
     public ReportForm()
     {
@@ -123,24 +126,16 @@ public sealed partial class ReportForm : Form
         rowIndex = 0;
         PrintDialog print = new PrintDialog();
         print.Document = printDocument;
-        print.ShowDialog();
-        // Print runs even if the dialog is cancelled, because the dialog result is ignored.
-        printDocument.Print();
+        if (print.ShowDialog() == DialogResult.OK) printDocument.Print();
     }
 
      void PrintDocument_PrintPage(object sender, PrintPageEventArgs e)
     {
-        Font font1 = new Font("Arial", 8, FontStyle.Regular);
-
-        Font font2 = new Font("Arial", 8, FontStyle.Bold);
-
-        Font font3 = new Font("Arial", 10, FontStyle.Bold);
-
         Brush brush = Brushes.Black;
 
-        // Rows stop 10 units above the page bottom, measured from the full page bounds and not the
-        // margins.
-        int height = e.PageBounds.Size.Height - 10;
+        // Rows stop five lines above the bottom margin, which leaves room for the five summary
+        // lines drawn below them.
+        int height = e.MarginBounds.Bottom - 125;
 
         printPosition.X = 30;
         printPosition.Y = 30;
@@ -210,7 +205,7 @@ public sealed partial class ReportForm : Form
         printPosition.X = 250;
         e.Graphics.DrawString("Toplam Giderler", font1, brush, printPosition);
         printPosition.X = 350;
-        e.Graphics.DrawString(cashSalesValueLabel.Text, font1, brush, printPosition);
+        e.Graphics.DrawString(expensesValueLabel.Text, font1, brush, printPosition);
         printPosition.Y = printPosition.Y + 25;
         printPosition.X = 250;
         e.Graphics.DrawString("Bankadaki Toplam", font1, brush, printPosition);

@@ -73,4 +73,21 @@ public class RecordReportFormTests
             Assert.Equal(new[] { "1,000.00", "2,000.00", "3,000.00", "4,000.00", "5,000.00", "6,000.00", "5,000.00", "4,000.00" }, Balances(form));
         }
     }
+
+    [Fact]
+    public void PrintedMovementsStayAboveTheBottomMargin()
+    {
+        using (TestDatabase db = WithCompanies())
+        {
+            for (int i = 1; i <= 60; i++) Movement(db, i, 1, "2026-12-01", "GİRİŞ", 10);
+            RecordReportForm form = db.Open(new RecordReportForm("1"));
+
+            int bottom;
+            int rows = Printing.RowsOnFirstPage(form, "printDocument", "rowIndex", out bottom);
+
+            // Rows are drawn 20 apart from Y 160.
+            Assert.InRange(rows, 1, 59);
+            Assert.True(160 + (rows - 1) * 20 < bottom, rows + " rows pass the margin at " + bottom);
+        }
+    }
 }

@@ -37,6 +37,12 @@ public class ReportFormTests
             Assert.Equal("200.00", label("cashInValueLabel"));
             Assert.Equal("1,100.00", label("cashBalanceValueLabel"));
             Assert.Equal(1, Printing.Pages(form, "printDocument"));
+
+            // A cancelled print dialog prints nothing.
+            int printed = 0;
+            Private.Get<System.Drawing.Printing.PrintDocument>(form, "printDocument").BeginPrint += delegate { printed++; };
+            Dialogs.Answer(DialogResult.Cancel, Private.Get<Button>(form, "printButton").PerformClick);
+            Assert.Equal(0, printed);
         }
     }
 }

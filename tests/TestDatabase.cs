@@ -127,4 +127,27 @@ static class Printing
         document.Print();
         return preview.GetPreviewPageInfo().Length;
     }
+
+    /// <summary>
+    /// Prints to a preview and gives the form's row counter after the first page, with that page's
+    /// bottom margin.
+    /// </summary>
+    public static int RowsOnFirstPage(object form, string documentField, string rowField, out int marginBottom)
+    {
+        System.Drawing.Printing.PrintDocument document = Private.Get<System.Drawing.Printing.PrintDocument>(form, documentField);
+        int rows = -1, bottom = 0;
+        System.Drawing.Printing.PrintPageEventHandler count = delegate(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            if (rows < 0)
+            {
+                rows = Private.Get<int>(form, rowField);
+                bottom = e.MarginBounds.Bottom;
+            }
+        };
+        document.PrintPage += count;
+        Pages(form, documentField);
+        document.PrintPage -= count;
+        marginBottom = bottom;
+        return rows;
+    }
 }
