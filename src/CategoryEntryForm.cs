@@ -17,7 +17,7 @@ public sealed class CategoryEntryForm : Form
 
     event CategoriesChangedHandler categoriesChanged;
 
-    public void od(CategoriesChangedHandler handler)
+    public void AddCategoriesChangedHandler(CategoriesChangedHandler handler)
     {
         categoriesChanged += handler;
     }

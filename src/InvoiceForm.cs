@@ -77,7 +77,7 @@ public sealed partial class InvoiceForm : Form
     {
         InitializeComponent();
         accountSearch.AddRowSelectedHandler(new RecordSearchForm.RowSelectedHandler(LoadInvoice));
-        stockSearch.ih(new SearchForm.SearchCallback(SetItemCode));
+        stockSearch.AddFoundHandler(new SearchForm.SearchCallback(SetItemCode));
         printDocument.PrintPage += new PrintPageEventHandler(PrintDocument_PrintPage);
         invoiceId = id;
         invoiceType = faturaturu;

@@ -17,7 +17,7 @@ public sealed class ItemForm : Form
 
     event ItemChangedHandler itemChanged;
 
-    public void je(ItemChangedHandler handler)
+    public void AddItemChangedHandler(ItemChangedHandler handler)
     {
         itemChanged += handler;
     }

@@ -57,8 +57,8 @@ public sealed class RecordEditForm2 : Form {
 		this.priceTextBox4.Text = price4.ToString();
 		// Registers callbacks so the lists here are reloaded after the unit or category forms
 		// change them.
-		this.itemForm.je(new ItemForm.ItemChangedHandler(this.RefreshUnits));
-		this.categoryForm.od(new CategoryEntryForm.CategoriesChangedHandler(this.RefreshCategories));
+		this.itemForm.AddItemChangedHandler(new ItemForm.ItemChangedHandler(this.RefreshUnits));
+		this.categoryForm.AddCategoriesChangedHandler(new CategoryEntryForm.CategoriesChangedHandler(this.RefreshCategories));
 	}
 	protected override void Dispose(bool disposing) {
 		if (!(!disposing ? true : this.components == null)) {

@@ -30,9 +30,9 @@ public sealed partial class RecordForm : Form {
 			command = new OleDbCommand();
 			limitForm = new LimitForm();
 
-			itemForm.je(ReloadItems);
+			itemForm.AddItemChangedHandler(ReloadItems);
 
-			categoryEntryForm.od(ReloadCategories);
+			categoryEntryForm.AddCategoriesChangedHandler(ReloadCategories);
 		}
 
 		private void saveButton_Click(object sender, EventArgs e) {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 /// <summary>
 /// Asks for an item code. OK closes the form and hands the code on to the callbacks registered
-/// with ih; the serial number and day amount are not asked here and go on empty.
+/// with AddFoundHandler; the serial number and day amount are not asked here and go on empty.
 /// </summary>
 public sealed class SearchForm : Form
 {
@@ -23,7 +23,7 @@ public sealed class SearchForm : Form
 
     event SearchCallback found;
 
-    public void ih(SearchCallback callback)
+    public void AddFoundHandler(SearchCallback callback)
     {
         found += callback;
     }
