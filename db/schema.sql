@@ -7,7 +7,7 @@ CREATE TABLE cari (ID INTEGER PRIMARY KEY, UNVAN TEXT, BAKIYE DOUBLE, TARIH DATE
 CREATE TABLE cekden (ID INTEGER);
 CREATE TABLE carikart (ID INTEGER);
 
--- MainForm3: sales; tarih holds the date as the date picker writes it.
+-- OverviewForm: sales; tarih holds the date as the date picker writes it.
 CREATE TABLE cari_sat (CariAdi TEXT, Urunadı TEXT, Miktar DOUBLE, Birim_Fiyat DOUBLE, Ödenen DOUBLE, Ödenmemiş DOUBLE, tarih TEXT);
 
 -- ReportForm: daily entries; SetupForm adds one DOUBLE column per account after these ten.

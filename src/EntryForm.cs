@@ -90,7 +90,7 @@ public sealed class EntryForm:Form
 	{
 		InitializeComponent();
 	}
-	private static string veritabani = MainForm2.DatabasePath;
+	private static string veritabani = StoredPaths.DatabasePath;
 	protected override void Dispose(bool disposeing)
 	{
 		if (disposeing && components != null)

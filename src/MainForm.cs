@@ -85,17 +85,17 @@ public sealed class MainForm : Form
 
     /// <summary>
     /// Runs once the form is created and before it is shown. It sets the shared connection string
-    /// and the title from values MainForm2 holds, then tries to load the background picture.
+    /// and the title from values StoredPaths holds, then tries to load the background picture.
     /// </summary>
     private void MainForm_Load(object sender, EventArgs e)
     {
         this.WindowState = FormWindowState.Maximized;
-        string path = MainForm2.ExportPath;
+        string path = StoredPaths.ExportPath;
         // The database is always file 1.mdb under the Firmalar\1 folder of the stored path. For
         // example, a path of C:\Data gives Data Source=C:\Data\Firmalar\1\1.mdb. The Jet 4.0
         // provider only loads in a 32-bit process.
         ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + path + "\\Firmalar\\1\\1.mdb;";
-        this.Text = "CALMELIO ÖN MUHASEBE >>>>>>" + MainForm2.BackupPath;
+        this.Text = "CALMELIO ÖN MUHASEBE >>>>>>" + StoredPaths.BackupPath;
         try
         {
             // The relative file name is resolved against the current working directory, not the
@@ -306,7 +306,7 @@ public sealed class MainForm : Form
 
     private void overviewMenuItem_Click(object sender, EventArgs e)
     {
-        MainForm3 OverviewFrm = new MainForm3();
+        OverviewForm OverviewFrm = new OverviewForm();
         OverviewFrm.MdiParent = this;
         OverviewFrm.Show();
     }

@@ -25,7 +25,7 @@ sealed class TestDatabase : IDisposable
         Directory.CreateDirectory(Path.GetDirectoryName(file));
         SqliteConnection.CreateFile(file);
         Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")));
-        MainForm2.ExportPath = Folder;
+        StoredPaths.ExportPath = Folder;
         MainForm = new MainForm();
         MainForm.Show();
     }

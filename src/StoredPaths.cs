@@ -2,7 +2,7 @@
 /// The stored paths that MainForm and EntryForm read. The program keeps its firm folders in the
 /// working folder, so all three point there and at the database MainForm_Load opens.
 /// </summary>
-public static class MainForm2
+public static class StoredPaths
 {
     public static string ExportPath = System.Environment.CurrentDirectory;
     public static string BackupPath = ExportPath;

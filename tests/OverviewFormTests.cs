@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
-public class MainForm3Tests
+public class OverviewFormTests
 {
     [Fact]
     public void ShowsTheDaysSalesThenPaidAndUnpaidPerRowAndPrints()
@@ -16,7 +16,7 @@ public class MainForm3Tests
                 + " ('Can', 'Ayva', 1, 8, NULL, 0, '" + today + "'),"
                 + " ('Veli', 'Elma', 1, 10, 3, 0, '01/01/2020')");
 
-            MainForm3 form = db.Open(new MainForm3());
+            OverviewForm form = db.Open(new OverviewForm());
 
             DataGridView grid = Private.Get<DataGridView>(form, "Dter_Data");
             Assert.Equal(new object[] { "Elma", "Armut", "Ayva" }, grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[1].Value));
@@ -46,7 +46,7 @@ public class MainForm3Tests
         {
             string today = DateTime.Today.ToShortDateString();
             for (int i = 0; i < 60; i++) db.Execute("insert into cari_sat values ('Ayşe', 'Elma', 1, 1, 1, 0, '" + today + "')");
-            MainForm3 form = db.Open(new MainForm3());
+            OverviewForm form = db.Open(new OverviewForm());
 
             int bottom;
             int rows = Printing.RowsOnFirstPage(form, "belge", "sayfa", out bottom);

@@ -6,7 +6,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Data.OleDb;
 
-public sealed class MainForm3 : Form
+public sealed class OverviewForm : Form
 {
     private PrintDocument belge = new PrintDocument();
     private OleDbCommand komut = new OleDbCommand();//Veritabanına komut göndermek için
@@ -31,7 +31,7 @@ public sealed class MainForm3 : Form
     private Label lbKar;
     private Label lblgenel;
 
-    public MainForm3()
+    public OverviewForm()
     {
         InitializeComponent();
         // PrintPage fires once per page. The handler is hooked here once, so repeated prints do
@@ -39,7 +39,7 @@ public sealed class MainForm3 : Form
         belge.PrintPage += Belge_Yazdirici;
     }
 
-    private void MainForm3_Load(object sender, System.EventArgs e)
+    private void OverviewForm_Load(object sender, System.EventArgs e)
     {
         // The grid is filled first so satiralarıaktar has rows to total.
         yazdir();
@@ -284,7 +284,7 @@ public sealed class MainForm3 : Form
 
     private void InitializeComponent()
     {
-        ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm3));
+        ComponentResourceManager resources = new ComponentResourceManager(typeof(OverviewForm));
         this.dTer = new DateTimePicker();
         this.label1 = new Label();
         this.Dter_Data = new DataGridView();
@@ -406,7 +406,7 @@ public sealed class MainForm3 : Form
         this.lblgenel.TabIndex = 9;
         this.lblgenel.Text = StringResolver.GetString(739043864);
         // 
-        // MainForm3
+        // OverviewForm
         // 
         this.AutoScaleDimensions = new SizeF(8F, 16F);
         this.AutoScaleMode = AutoScaleMode.Font;
@@ -426,7 +426,7 @@ public sealed class MainForm3 : Form
         this.Margin = new Padding(4);
         this.Name = StringResolver.GetString(739043861);
         this.Text = StringResolver.GetString(739043847);
-        this.Load += new EventHandler(this.MainForm3_Load);
+        this.Load += new EventHandler(this.OverviewForm_Load);
         ((ISupportInitialize)(this.Dter_Data)).EndInit();
         this.ResumeLayout(false);
         this.PerformLayout();
