@@ -25,8 +25,8 @@ using System.Windows.Forms;
         private Label label12;
         private TextBox Aciklama;
         private NumericTextBox Kalemi;
-        private RecordSearchForm Fatura = new RecordSearchForm();
-        private MainForm Connection = new MainForm();
+        private RecordSearchForm accountSearch = new RecordSearchForm();
+        private MainForm mainForm = new MainForm();
         private OleDbCommand Command = new OleDbCommand();
         private IContainer components = null;
 
@@ -34,40 +34,39 @@ using System.Windows.Forms;
         {
             _IslemTipi = _Tip;
             this.InitializeComponent();
-            this.Fatura.AddRowSelectedHandler(new RecordSearchForm.RowSelectedHandler(this.Fatura1));
+            this.accountSearch.AddRowSelectedHandler(new RecordSearchForm.RowSelectedHandler(this.AccountSelected));
         }
 
-        private void Fatura1(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
-            this.Fatura.ShowDialog();
+            this.accountSearch.ShowDialog();
         }
 
-        private void Fatura1(int FaturaNo)
+        private void AccountSelected(int FaturaNo)
         {
             this._FaturaNo = FaturaNo;
-            string str = string.Empty;
+            string title = string.Empty;
             this.FaturaNo.Text = FaturaNo.ToString();
-            this.Connection.Connection.Open();
+            this.mainForm.Connection.Open();
             try
             {
-                this.Command.Connection = this.Connection.Connection;
-                this.Command.CommandText = "SELECT Tutar From Faturalar Where FaturaNo=" + (object) this._FaturaNo + " and CariKodu<>'' and KasaKodu=0 and DepoKodu=0 and SeriNo=0 and Sinif=0";
-                double num1 = Convert.ToDouble(this.Command.ExecuteScalar());
-                this.label9.Text = num1.ToString("#,###.00");
-                this.Command.CommandText = "SELECT * FROM CariHesaplar WHERE CariKodu=" + (object) this._FaturaNo + " and CariKodu<>'' and KasaKodu=0 and DepoKodu=0 and SeriNo=0 and Sinif=0";
-                OleDbDataReader oleDbDataReader = this.Command.ExecuteReader();
-                while (oleDbDataReader.Read())
-                    str = oleDbDataReader[1].ToString();
-                this.label3.Text = str;
-                oleDbDataReader.Close();
+                this.Command.Connection = this.mainForm.Connection;
+                this.Command.CommandText = "SELECT Tutar From Faturalar Where FaturaNo=" + this._FaturaNo + " and CariKodu<>'' and KasaKodu=0 and DepoKodu=0 and SeriNo=0 and Sinif=0";
+                this.label9.Text = Convert.ToDouble(this.Command.ExecuteScalar()).ToString("#,###.00");
+                this.Command.CommandText = "SELECT * FROM CariHesaplar WHERE CariKodu=" + this._FaturaNo + " and CariKodu<>'' and KasaKodu=0 and DepoKodu=0 and SeriNo=0 and Sinif=0";
+                OleDbDataReader reader = this.Command.ExecuteReader();
+                while (reader.Read())
+                    title = reader[1].ToString();
+                this.label3.Text = title;
+                reader.Close();
             }
             finally
             {
-                this.Connection.Connection.Close();
+                this.mainForm.Connection.Close();
             }
         }
 
-        private void FaturaNo1(object sender, EventArgs e)
+        private void BalanceForm_Load(object sender, EventArgs e)
         {
             if (this._IslemTipi == "BORÇ")
             {
@@ -98,60 +97,58 @@ using System.Windows.Forms;
             }
             catch
             {
-                int num = (int) MessageBox.Show("Sayı Giriniz!!!");
+                MessageBox.Show("Sayı Giriniz!!!");
                 return;
             }
             if (this.label9.Text == string.Empty)
             {
-                int num = (int) MessageBox.Show("Fatura Seçiniz!!!");
+                MessageBox.Show("Fatura Seçiniz!!!");
                 return;
             }
-            double num1 = 0.0;
-            double num2 = double.Parse(this.label9.Text);
-            int num3 = 0;
+            double newAmount = 0.0;
+            double invoiceAmount = double.Parse(this.label9.Text);
+            int counter = 0;
             if (this._IslemTipi == "BORÇ" || this._IslemTipi == "ALACAK")
-                num1 = num2 - this._Kalem;
+                newAmount = invoiceAmount - this._Kalem;
             if (this._IslemTipi == "KASAYA BORÇ" || this._IslemTipi == "KASADAN BORÇ")
-                num1 = num2 + this._Kalem;
-            this.label11.Text = num1.ToString();
-            this.Connection.Connection.Open();
+                newAmount = invoiceAmount + this._Kalem;
+            this.label11.Text = newAmount.ToString();
+            this.mainForm.Connection.Open();
             try
             {
-                this.Command.Connection = this.Connection.Connection;
-                this.Command.CommandText = StringResolver.GetString(739046732) + this.label3.Text + StringResolver.GetString(739032734) + (object) this._Kalem + StringResolver.GetString(739032734) + this.Tarih.Value.ToShortDateString() + StringResolver.GetString(739032734) + this.Aciklama.Text + StringResolver.GetString(739032734) + this._IslemTipi + StringResolver.GetString(739032734) + (object) this._FaturaNo + StringResolver.GetString(739032826);
+                this.Command.Connection = this.mainForm.Connection;
+                this.Command.CommandText = StringResolver.GetString(739046732) + this.label3.Text + StringResolver.GetString(739032734) + this._Kalem + StringResolver.GetString(739032734) + this.Tarih.Value.ToShortDateString() + StringResolver.GetString(739032734) + this.Aciklama.Text + StringResolver.GetString(739032734) + this._IslemTipi + StringResolver.GetString(739032734) + this._FaturaNo + StringResolver.GetString(739032826);
                 this.Command.ExecuteNonQuery();
                 this.Command.CommandText = "SELECT SayacNo FROM Sayac Where Sayac=1";
-                object obj = this.Command.ExecuteScalar();
-                num3 = Convert.ToInt32(obj);
-                this.Command.CommandText = StringResolver.GetString(739046653) + (object) this._FaturaNo + StringResolver.GetString(739032734) + this.label3.Text + StringResolver.GetString(739032734) + this._IslemTipi.ToString() + StringResolver.GetString(739032734) + (object) Convert.ToDouble(this.Kalemi.Text) + StringResolver.GetString(739032734) + this.Tarih.Value.ToShortDateString() + StringResolver.GetString(739032734) + (object) num3 + StringResolver.GetString(739032826);
+                counter = Convert.ToInt32(this.Command.ExecuteScalar());
+                this.Command.CommandText = StringResolver.GetString(739046653) + this._FaturaNo + StringResolver.GetString(739032734) + this.label3.Text + StringResolver.GetString(739032734) + this._IslemTipi.ToString() + StringResolver.GetString(739032734) + Convert.ToDouble(this.Kalemi.Text) + StringResolver.GetString(739032734) + this.Tarih.Value.ToShortDateString() + StringResolver.GetString(739032734) + counter + StringResolver.GetString(739032826);
                 this.Command.ExecuteNonQuery();
                 Command.CommandText = "UPDATE Faturalar SET Tutar=? Where FaturaNo=? and CariKodu<>'' and KasaKodu=0 and DepoKodu=0 and SeriNo=0 and Sinif=0";
-                this.Command.Parameters.AddWithValue("?", num1);
+                this.Command.Parameters.AddWithValue("?", newAmount);
                 this.Command.Parameters.AddWithValue("?", this._FaturaNo);
                 this.Command.ExecuteNonQuery();
             }
             finally
             {
                 this.Command.Parameters.Clear();
-                this.Connection.Connection.Close();
+                this.mainForm.Connection.Close();
             }
             this.label11.Text = float.Parse(this.label11.Text).ToString("#,###.00");
-            int num4 = (int) MessageBox.Show("Son Durum Olarak\r\n\r\nFiş Listesinden Bakabilirsiniz");
+            MessageBox.Show("Son Durum Olarak\r\n\r\nFiş Listesinden Bakabilirsiniz");
         }
 
-        private void TutarHarf1(object sender, EventArgs e)
+        private void FormatAmount(object sender, EventArgs e)
         {
             try
             {
-                float num = float.Parse(this.Kalemi.Text);
-                this.Kalemi.Text = num.ToString("#,###.00");
+                this.Kalemi.Text = float.Parse(this.Kalemi.Text).ToString("#,###.00");
             }
             catch
             {
             }
         }
 
-        private void TutarHarf2(object sender, EventArgs e)
+        private void Kalemi_TextChanged(object sender, EventArgs e)
         {
             this.Kalemi.BackColor = Color.LightGoldenrodYellow;
         }
@@ -192,7 +189,7 @@ using System.Windows.Forms;
             this.button1.TabIndex = 0;
             this.button1.Text = "ARA";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new EventHandler(this.Fatura1);
+            this.button1.Click += new EventHandler(this.button1_Click);
             this.FaturaNo.BackColor = Color.Bisque;
             this.FaturaNo.Font = new Font("Microsoft Sans Serif", 10.2f, FontStyle.Regular, GraphicsUnit.Point, (byte) 162);
             this.FaturaNo.Location = new Point(124, 26);
@@ -305,7 +302,7 @@ using System.Windows.Forms;
             this.Kalemi.Size = new Size(117, 27);
             this.Kalemi.TabIndex = 1;
             this.Kalemi.TextAlign = HorizontalAlignment.Right;
-            this.Kalemi.TextChanged += new EventHandler(this.TutarHarf2);
+            this.Kalemi.TextChanged += new EventHandler(this.Kalemi_TextChanged);
             this.AutoScaleDimensions = new SizeF(8f, 16f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.LightCyan;
@@ -331,7 +328,7 @@ using System.Windows.Forms;
             this.Margin = new Padding(3, 2, 3, 2);
             this.Name = "KasaAlacakIslem";
             this.Text = "KasaAlacakIslem";
-            this.Load += new EventHandler(this.FaturaNo1);
+            this.Load += new EventHandler(this.BalanceForm_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
