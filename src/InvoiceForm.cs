@@ -68,10 +68,10 @@ public sealed partial class InvoiceForm : Form
     MainForm mainForm = new MainForm();
     SearchForm stockSearch = new SearchForm();
     DataTable tablo = new DataTable();
-    ArrayList array1 = new ArrayList();
-    ArrayList array2 = new ArrayList();
+    ArrayList stockNos = new ArrayList();
+    ArrayList quantities = new ArrayList();
     OleDbCommand komut = new OleDbCommand();
-    Font pogt = new Font(StringResolver.GetString(739027788), 11f);
+    Font printFont = new Font(StringResolver.GetString(739027788), 11f);
 
     public InvoiceForm(int id, string faturaturu)
     {
@@ -220,12 +220,12 @@ public sealed partial class InvoiceForm : Form
             komut.ExecuteNonQuery();
             //StokGiris-Cikis - hareketlerine göre guncelleme
             komut.CommandText = StringResolver.GetString(739022164) + stockNo + StringResolver.GetString(739033046);
-            double koki = Convert.ToDouble(komut.ExecuteScalar());
-            double asfd = Convert.ToDouble(row.Cells[2].Value);
+            double stockAmount = Convert.ToDouble(komut.ExecuteScalar());
+            double quantity = Convert.ToDouble(row.Cells[2].Value);
             if (invoiceType == StringResolver.GetString(739024591) || invoiceType == StringResolver.GetString(739024444))
-                newStock = koki - asfd;
+                newStock = stockAmount - quantity;
             if (invoiceType == StringResolver.GetString(739024421) || invoiceType == StringResolver.GetString(739024404))
-                newStock = koki + asfd;
+                newStock = stockAmount + quantity;
             komut.CommandText = StringResolver.GetString(739028186) + newStock
                 + StringResolver.GetString(739028029) + stockNo + StringResolver.GetString(739028223);
             komut.ExecuteNonQuery();
@@ -318,17 +318,17 @@ public sealed partial class InvoiceForm : Form
                 if (row.Cells[0].Value != null && row.Cells[1].Value != null
                     && row.Cells[3].Value != null && row.Cells[4].Value != null)
                 {
-                    double kjn = double.Parse(row.Cells[2].Value.ToString());
-                    double hjkl = double.Parse(row.Cells[4].Value.ToString());
-                    double kjnm = double.Parse(row.Cells[8].Value.ToString());
-                    double jkl = double.Parse(row.Cells[StringResolver.GetString(739021759)].Value.ToString());
-                    double mnb = double.Parse(row.Cells[StringResolver.GetString(739021738)].Value.ToString());
-                    double jkg = kjn * hjkl * (1 - jkl / 100) * (1 + mnb / 100);
-                    double kjs = jkg * (1 + kjnm / 100);
-                    row.Cells[11].Value = kjs.ToString(StringResolver.GetString(739027753));
-                    row.Cells[10].Value = jkg.ToString(StringResolver.GetString(739027753));
-                    total = total + kjs;
-                    net = net + jkg;
+                    double quantity = double.Parse(row.Cells[2].Value.ToString());
+                    double price = double.Parse(row.Cells[4].Value.ToString());
+                    double value = double.Parse(row.Cells[8].Value.ToString());
+                    double discount = double.Parse(row.Cells[StringResolver.GetString(739021759)].Value.ToString());
+                    double vatRate = double.Parse(row.Cells[StringResolver.GetString(739021738)].Value.ToString());
+                    double rowNet = quantity * price * (1 - discount / 100) * (1 + vatRate / 100);
+                    double rowTotal = rowNet * (1 + value / 100);
+                    row.Cells[11].Value = rowTotal.ToString(StringResolver.GetString(739027753));
+                    row.Cells[10].Value = rowNet.ToString(StringResolver.GetString(739027753));
+                    total = total + rowTotal;
+                    net = net + rowNet;
                     grandTotalLabel.Text = total.ToString(StringResolver.GetString(739027753));
                     subtotalLabel.Text = net.ToString(StringResolver.GetString(739027753));
                     taxAmountLabel.Text = (total - net).ToString(StringResolver.GetString(739027753));
@@ -344,25 +344,23 @@ public sealed partial class InvoiceForm : Form
     }
     private void Datagrid_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
     {
-        int ddd = e.RowIndex;
-        datagrid.Rows[ddd].Cells[12].Value = StringResolver.GetString(739021817);
+        datagrid.Rows[e.RowIndex].Cells[12].Value = StringResolver.GetString(739021817);
         CalculateTotals();
     }
     private void RemoveEmptyRows()
     {
-        int asd = 0;
-        while (asd == 0 && datagrid.Rows.Count > 0)
+        int done = 0;
+        while (done == 0 && datagrid.Rows.Count > 0)
         {
             // A pass ends at the first removal, since the rows shift under the loop; the passes
             // end when one finds no empty row.
-            asd = 1;
+            done = 1;
             foreach (DataGridViewRow row in datagrid.Rows)
             {
                 if (row.Cells[1].Value == null)
                 {
-                    int test = row.Index;
-                    datagrid.Rows.RemoveAt(test);
-                    asd = 0;
+                    datagrid.Rows.RemoveAt(row.Index);
+                    done = 0;
                     break;
                 }
             }
@@ -410,8 +408,8 @@ public sealed partial class InvoiceForm : Form
             datagrid.Rows.Add();
             datagrid.Rows.RemoveAt(datagrid.Rows.Count - 1);
             stk.Close();
-            string kkk = StringResolver.GetString(739021337) + accountNameLabel.Text + StringResolver.GetString(739033046);
-            OleDbDataAdapter da = new OleDbDataAdapter(kkk, mainForm.Connection);
+            string accountQuery = StringResolver.GetString(739021337) + accountNameLabel.Text + StringResolver.GetString(739033046);
+            OleDbDataAdapter da = new OleDbDataAdapter(accountQuery, mainForm.Connection);
             da.Fill(tablo);
             DataRow dr = tablo.Rows[0];
             accountNameLabel.Text = dr[1].ToString();
@@ -447,19 +445,19 @@ public sealed partial class InvoiceForm : Form
         OleDbDataReader read = komut.ExecuteReader();
         while (read.Read())
         {
-            array1.Add(read[StringResolver.GetString(739024530)]);
-            array2.Add(read[StringResolver.GetString(739024525)]);
+            stockNos.Add(read[StringResolver.GetString(739024530)]);
+            quantities.Add(read[StringResolver.GetString(739024525)]);
         }
         read.Close();
-        foreach (string stockNo in array1)
+        foreach (string stockNo in stockNos)
         {
             komut.CommandText = StringResolver.GetString(739022164) + stockNo + StringResolver.GetString(739033046);
-            double sm = Convert.ToDouble(komut.ExecuteScalar());
+            double stockAmount = Convert.ToDouble(komut.ExecuteScalar());
             double restored = 0;
             if (invoiceType == StringResolver.GetString(739024591) || invoiceType == StringResolver.GetString(739024444))
-                restored = sm + Convert.ToDouble(array2[stockIndex]);
+                restored = stockAmount + Convert.ToDouble(quantities[stockIndex]);
             if (invoiceType == StringResolver.GetString(739024421) || invoiceType == StringResolver.GetString(739024404))
-                restored = sm - Convert.ToDouble(array2[stockIndex]);
+                restored = stockAmount - Convert.ToDouble(quantities[stockIndex]);
             komut.CommandText = StringResolver.GetString(739024499) + restored
                 + StringResolver.GetString(739028029) + stockNo + StringResolver.GetString(739033046);
             komut.ExecuteNonQuery();
@@ -484,8 +482,8 @@ public sealed partial class InvoiceForm : Form
         mainForm.Connection.Close();
         previousBalance = balance;
         invoiceId = -1;
-        array1.Clear();
-        array2.Clear();
+        stockNos.Clear();
+        quantities.Clear();
         stockIndex = 0;
     }
     private void Datagrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -583,53 +581,53 @@ public sealed partial class InvoiceForm : Form
         }
         layoutConnection.Close();
         layout.Close();
-        PrintDialog poi = new PrintDialog();
-        poi.Document = printDocument;
+        PrintDialog dialog = new PrintDialog();
+        dialog.Document = printDocument;
         printRowIndex = 0;
-        if (poi.ShowDialog() == DialogResult.OK) printDocument.Print();
+        if (dialog.ShowDialog() == DialogResult.OK) printDocument.Print();
     }
     private void PrintDocument_PrintPage(object sender, PrintPageEventArgs e)
     {
         try
         {
             int pageBottom = e.PageBounds.Size.Height - 10;
-            Brush hjkl = Brushes.Black;
+            Brush brush = Brushes.Black;
             printPoint.X = accountNameX;
             printPoint.Y = accountNameY;
-            e.Graphics.DrawString(accountNameLabel.Text, pogt, hjkl, printPoint);
+            e.Graphics.DrawString(accountNameLabel.Text, printFont, brush, printPoint);
             printPoint.X = invoiceNoX;
             printPoint.Y = invoiceNoY;
-            e.Graphics.DrawString(invoiceNoBox.Text, pogt, hjkl, printPoint);
+            e.Graphics.DrawString(invoiceNoBox.Text, printFont, brush, printPoint);
             printPoint.X = dueDateX;
             printPoint.Y = dueDateY;
             if (layoutBox.Text == StringResolver.GetString(739020572) || layoutBox.Text == StringResolver.GetString(739020547))
-                e.Graphics.DrawString(StringResolver.GetString(739020648) + dueDatePicker.Text, pogt, hjkl, printPoint);
+                e.Graphics.DrawString(StringResolver.GetString(739020648) + dueDatePicker.Text, printFont, brush, printPoint);
             else
-                e.Graphics.DrawString(dueDatePicker.Text, pogt, hjkl, printPoint);
+                e.Graphics.DrawString(dueDatePicker.Text, printFont, brush, printPoint);
             printPoint.X = timeX;
             printPoint.Y = timeY;
             if (layoutBox.Text == StringResolver.GetString(739020572) || layoutBox.Text == StringResolver.GetString(739020547))
-                e.Graphics.DrawString(StringResolver.GetString(739020636) + timeBox.Text, pogt, hjkl, printPoint);
+                e.Graphics.DrawString(StringResolver.GetString(739020636) + timeBox.Text, printFont, brush, printPoint);
             else
-                e.Graphics.DrawString(timeBox.Text, pogt, hjkl, printPoint);
+                e.Graphics.DrawString(timeBox.Text, printFont, brush, printPoint);
             printPoint.X = infoX;
             printPoint.Y = infoY;
-            e.Graphics.DrawString(infoBox.Text, pogt, hjkl, printPoint);
+            e.Graphics.DrawString(infoBox.Text, printFont, brush, printPoint);
             printPoint.X = detail2X;
             printPoint.Y = detail2Y;
-            e.Graphics.DrawString(detailLabel2.Text, pogt, hjkl, printPoint);
+            e.Graphics.DrawString(detailLabel2.Text, printFont, brush, printPoint);
             printPoint.X = detail1X;
             printPoint.Y = detail1Y;
-            e.Graphics.DrawString(StringResolver.GetString(739020617) + detailLabel1.Text, pogt, hjkl, printPoint);
+            e.Graphics.DrawString(StringResolver.GetString(739020617) + detailLabel1.Text, printFont, brush, printPoint);
             printPoint.X = contactX;
             printPoint.Y = contactY;
-            e.Graphics.DrawString(contactLabel.Text + StringResolver.GetString(739020614), pogt, hjkl, printPoint);
+            e.Graphics.DrawString(contactLabel.Text + StringResolver.GetString(739020614), printFont, brush, printPoint);
             printPoint.X = taxNoX;
             printPoint.Y = taxNoY;
-            e.Graphics.DrawString(StringResolver.GetString(739020477) + taxNoLabel.Text, pogt, hjkl, printPoint);
+            e.Graphics.DrawString(StringResolver.GetString(739020477) + taxNoLabel.Text, printFont, brush, printPoint);
             printPoint.X = dateX;
             printPoint.Y = dateY;
-            e.Graphics.DrawString(datePicker.Value.ToShortDateString(), pogt, hjkl, printPoint);
+            e.Graphics.DrawString(datePicker.Value.ToShortDateString(), printFont, brush, printPoint);
             printPoint.Y = rowsY;
             headerPoint.Y = rowsY - 30;
             while (printPoint.Y < pageBottom && printRowIndex < datagrid.RowCount)
@@ -637,53 +635,53 @@ public sealed partial class InvoiceForm : Form
                 printPoint.X = stockNoX;
                 headerPoint.X = stockNoX;
                 if (layoutBox.Text == StringResolver.GetString(739020572) || layoutBox.Text == StringResolver.GetString(739020547))
-                    e.Graphics.DrawString(StringResolver.GetString(739020450), pogt, hjkl, headerPoint);
-                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[0].Value.ToString(), pogt, hjkl, printPoint);
+                    e.Graphics.DrawString(StringResolver.GetString(739020450), printFont, brush, headerPoint);
+                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[0].Value.ToString(), printFont, brush, printPoint);
                 printPoint.X = stockNameX;
                 headerPoint.X = stockNameX;
                 if (layoutBox.Text == StringResolver.GetString(739020572) || layoutBox.Text == StringResolver.GetString(739020547))
-                    e.Graphics.DrawString(StringResolver.GetString(739027640), pogt, hjkl, headerPoint);
-                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[1].Value.ToString(), pogt, hjkl, printPoint);
+                    e.Graphics.DrawString(StringResolver.GetString(739027640), printFont, brush, headerPoint);
+                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[1].Value.ToString(), printFont, brush, printPoint);
                 printPoint.X = quantityX;
                 headerPoint.X = quantityX;
                 if (layoutBox.Text == StringResolver.GetString(739020572) || layoutBox.Text == StringResolver.GetString(739020547))
-                    e.Graphics.DrawString(StringResolver.GetString(739020441), pogt, hjkl, headerPoint);
-                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[2].Value.ToString(), pogt, hjkl, printPoint);
+                    e.Graphics.DrawString(StringResolver.GetString(739020441), printFont, brush, headerPoint);
+                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[2].Value.ToString(), printFont, brush, printPoint);
                 printPoint.X = unitPriceX;
                 headerPoint.X = unitPriceX;
                 if (layoutBox.Text == StringResolver.GetString(739020572) || layoutBox.Text == StringResolver.GetString(739020547))
-                    e.Graphics.DrawString(StringResolver.GetString(739020418), pogt, hjkl, headerPoint);
-                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[3].Value.ToString(), pogt, hjkl, printPoint);
+                    e.Graphics.DrawString(StringResolver.GetString(739020418), printFont, brush, headerPoint);
+                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[3].Value.ToString(), printFont, brush, printPoint);
                 printPoint.X = priceX;
                 headerPoint.X = priceX;
                 if (layoutBox.Text == StringResolver.GetString(739020572) || layoutBox.Text == StringResolver.GetString(739020547))
-                    e.Graphics.DrawString(StringResolver.GetString(739027612), pogt, hjkl, headerPoint);
-                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[4].Value.ToString(), pogt, hjkl, printPoint);
+                    e.Graphics.DrawString(StringResolver.GetString(739027612), printFont, brush, headerPoint);
+                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[4].Value.ToString(), printFont, brush, printPoint);
                 printPoint.X = discountX;
                 headerPoint.X = discountX;
                 if (layoutBox.Text == StringResolver.GetString(739020572) || layoutBox.Text == StringResolver.GetString(739020547))
-                    e.Graphics.DrawString(StringResolver.GetString(739020543), pogt, hjkl, headerPoint);
-                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[5].Value.ToString(), pogt, hjkl, printPoint);
+                    e.Graphics.DrawString(StringResolver.GetString(739020543), printFont, brush, headerPoint);
+                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[5].Value.ToString(), printFont, brush, printPoint);
                 printPoint.X = valueX;
                 headerPoint.X = valueX;
                 if (layoutBox.Text == StringResolver.GetString(739020572) || layoutBox.Text == StringResolver.GetString(739020547))
-                    e.Graphics.DrawString(StringResolver.GetString(739020524), pogt, hjkl, headerPoint);
-                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[8].Value.ToString(), pogt, hjkl, printPoint);
+                    e.Graphics.DrawString(StringResolver.GetString(739020524), printFont, brush, headerPoint);
+                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[8].Value.ToString(), printFont, brush, printPoint);
                 printPoint.X = vatRateX;
                 headerPoint.X = vatRateX;
                 if (layoutBox.Text == StringResolver.GetString(739020572) || layoutBox.Text == StringResolver.GetString(739020547))
-                    e.Graphics.DrawString(StringResolver.GetString(739027592), pogt, hjkl, headerPoint);
-                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[9].Value.ToString(), pogt, hjkl, printPoint);
+                    e.Graphics.DrawString(StringResolver.GetString(739027592), printFont, brush, headerPoint);
+                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[9].Value.ToString(), printFont, brush, printPoint);
                 printPoint.X = netX;
                 headerPoint.X = netX;
                 if (layoutBox.Text == StringResolver.GetString(739020572) || layoutBox.Text == StringResolver.GetString(739020547))
-                    e.Graphics.DrawString(StringResolver.GetString(739020506), pogt, hjkl, headerPoint);
-                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[10].Value.ToString(), pogt, hjkl, printPoint);
+                    e.Graphics.DrawString(StringResolver.GetString(739020506), printFont, brush, headerPoint);
+                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[10].Value.ToString(), printFont, brush, printPoint);
                 printPoint.X = totalX;
                 headerPoint.X = totalX;
                 if (layoutBox.Text == StringResolver.GetString(739020572) || layoutBox.Text == StringResolver.GetString(739020547))
-                    e.Graphics.DrawString(StringResolver.GetString(739027403), pogt, hjkl, headerPoint);
-                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[11].Value.ToString(), pogt, hjkl, printPoint);
+                    e.Graphics.DrawString(StringResolver.GetString(739027403), printFont, brush, headerPoint);
+                e.Graphics.DrawString(datagrid.Rows[printRowIndex].Cells[11].Value.ToString(), printFont, brush, printPoint);
                 printRowIndex++;
                 printPoint.Y = printPoint.Y + 25;
             }
@@ -691,23 +689,23 @@ public sealed partial class InvoiceForm : Form
             {
                 printPoint.X = oldBalanceX;
                 printPoint.Y = oldBalanceY;
-                e.Graphics.DrawString(StringResolver.GetString(739020503) + oldBalanceLabel.Text + StringResolver.GetString(739020347), pogt, hjkl, printPoint);
+                e.Graphics.DrawString(StringResolver.GetString(739020503) + oldBalanceLabel.Text + StringResolver.GetString(739020347), printFont, brush, printPoint);
                 printPoint.X = newBalanceX;
                 printPoint.Y = newBalanceY;
-                e.Graphics.DrawString(StringResolver.GetString(739020337) + newBalanceLabel.Text + StringResolver.GetString(739020347), pogt, hjkl, printPoint);
+                e.Graphics.DrawString(StringResolver.GetString(739020337) + newBalanceLabel.Text + StringResolver.GetString(739020347), printFont, brush, printPoint);
             }
             printPoint.X = subtotalX;
             printPoint.Y = subtotalY;
-            e.Graphics.DrawString(StringResolver.GetString(739020325) + subtotalLabel.Text + StringResolver.GetString(739020347), pogt, hjkl, printPoint);
+            e.Graphics.DrawString(StringResolver.GetString(739020325) + subtotalLabel.Text + StringResolver.GetString(739020347), printFont, brush, printPoint);
             printPoint.X = taxAmountX;
             printPoint.Y = taxAmountY;
-            e.Graphics.DrawString(StringResolver.GetString(739020308) + taxAmountLabel.Text + StringResolver.GetString(739020347), pogt, hjkl, printPoint);
+            e.Graphics.DrawString(StringResolver.GetString(739020308) + taxAmountLabel.Text + StringResolver.GetString(739020347), printFont, brush, printPoint);
             printPoint.X = grandTotalX;
             printPoint.Y = grandTotalY;
-            e.Graphics.DrawString(StringResolver.GetString(739020405) + grandTotalLabel.Text + StringResolver.GetString(739020347), pogt, hjkl, printPoint);
+            e.Graphics.DrawString(StringResolver.GetString(739020405) + grandTotalLabel.Text + StringResolver.GetString(739020347), printFont, brush, printPoint);
             printPoint.X = wordsX;
             printPoint.Y = wordsY;
-            e.Graphics.DrawString(StringResolver.GetString(739020382) + AmountWords.ToWords(Convert.ToDouble(grandTotalLabel.Text)) + StringResolver.GetString(739020353), pogt, hjkl, printPoint);
+            e.Graphics.DrawString(StringResolver.GetString(739020382) + AmountWords.ToWords(Convert.ToDouble(grandTotalLabel.Text)) + StringResolver.GetString(739020353), printFont, brush, printPoint);
             e.HasMorePages = printPoint.Y >= pageBottom;
         }
         catch
