@@ -23,37 +23,37 @@ public sealed class RecordDetailForm : Form
     int HrktId;
     private IContainer components = null;
     //from database connect
-    OleDbCommand AP1 = new OleDbCommand();
+    OleDbCommand command = new OleDbCommand();
     /// <summary>
     /// A new MainForm is used only for its Connection. That connection takes the static
     /// ConnectionString set when the main window loaded.
     /// </summary>
-    MainForm frm = new MainForm();
+    MainForm mainForm = new MainForm();
     DataTable myDataTable = new DataTable();
     DataSet myDataSet = new DataSet();
 
     public RecordDetailForm(int id)
     {
         InitializeComponent();
-        frm.Connection.Open(); //Database connection open
+        mainForm.Connection.Open(); //Database connection open
         // The id is joined straight into the SQL text, so it must be the integer key of an
         // existing record.
-        AP1.CommandText = StringResolver.GetString(739038939) + id + StringResolver.GetString(739033046);
-        OleDbDataAdapter APAdptr = new OleDbDataAdapter(AP1.CommandText, frm.Connection);
-        APAdptr.Fill(myDataTable);
+        command.CommandText = StringResolver.GetString(739038939) + id + StringResolver.GetString(739033046);
+        OleDbDataAdapter headerAdapter = new OleDbDataAdapter(command.CommandText, mainForm.Connection);
+        headerAdapter.Fill(myDataTable);
         // Throws when the header query returns no row, so the form cannot be built for an unknown
         // id.
         DataRow row = myDataTable.Rows[0];
         valueLabel2.Text = row[0].ToString();
         valueLabel1.Text = row[1].ToString();
-        AP1.Dispose();
+        command.Dispose();
         // The table is cleared but not reused. The lines go into myDataSet instead.
         myDataTable.Clear();
-        APAdptr.Dispose();
+        headerAdapter.Dispose();
 
-        AP1.CommandText = StringResolver.GetString(739038762) + id + StringResolver.GetString(739038841);
-        OleDbDataAdapter ListAdptr = new OleDbDataAdapter(AP1.CommandText, frm.Connection);
-        ListAdptr.Fill(myDataSet); //dataset dolduruluyor myDataSet
+        command.CommandText = StringResolver.GetString(739038762) + id + StringResolver.GetString(739038841);
+        OleDbDataAdapter linesAdapter = new OleDbDataAdapter(command.CommandText, mainForm.Connection);
+        linesAdapter.Fill(myDataSet); //dataset dolduruluyor myDataSet
         PlasiyerlerListDataGridView.DataSource = myDataSet.Tables[0];
         // These hidden columns stay in the bound table. The double-click handler still reads cell
         // 1 from one of them, so hiding must not be changed to removing.
@@ -77,7 +77,7 @@ public sealed class RecordDetailForm : Form
         PlasiyerlerListDataGridView.Columns[11].HeaderText = StringResolver.GetString(739020524);
         PlasiyerlerListDataGridView.Columns[12].HeaderText = StringResolver.GetString(739024797);
 
-        frm.Connection.Close();
+        mainForm.Connection.Close();
     }
 
     protected override void Dispose(bool disposing)
@@ -202,7 +202,7 @@ public sealed class RecordDetailForm : Form
         this.Icon = ((Icon)(resources.GetObject(StringResolver.GetString(739031820))));
         this.Name = StringResolver.GetString(739038972);
         this.Text = StringResolver.GetString(739045467);
-        this.Load += new EventHandler(this.PlasiyerlerList_Load);
+        this.Load += new EventHandler(this.RecordDetailForm_Load);
         this.KeyUp += new KeyEventHandler(this.RecordDetailForm_KeyUp);
         ((ISupportInitialize)(this.PlasiyerlerListDataGridView)).EndInit();
         this.ResumeLayout(false);
@@ -217,9 +217,9 @@ public sealed class RecordDetailForm : Form
             // argument. If there is no current row, or a value is null or not numeric, the catch
             // means no window opens.
             HrktId = Convert.ToInt32(PlasiyerlerListDataGridView.CurrentRow.Cells[1].Value);
-            string HKD = PlasiyerlerListDataGridView.CurrentRow.Cells[8].Value.ToString();
-            InvoiceForm PlsyrlrFrm = new InvoiceForm(HrktId, HKD);
-            PlsyrlrFrm.Show();
+            string invoiceType = PlasiyerlerListDataGridView.CurrentRow.Cells[8].Value.ToString();
+            InvoiceForm invoiceForm = new InvoiceForm(HrktId, invoiceType);
+            invoiceForm.Show();
         }
         catch
         {
@@ -242,7 +242,7 @@ public sealed class RecordDetailForm : Form
 
     }
 
-    private void PlasiyerlerList_Load(object sender, EventArgs e)
+    private void RecordDetailForm_Load(object sender, EventArgs e)
     {
 
     }
