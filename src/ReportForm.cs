@@ -27,9 +27,9 @@ public sealed partial class ReportForm : Form
 	/// restarting on each page.
 	/// </summary>
 	Font rowFont;
-    Font font1 = new Font("Arial", 8, FontStyle.Regular);
-    Font font2 = new Font("Arial", 8, FontStyle.Bold);
-    Font font3 = new Font("Arial", 10, FontStyle.Bold);
+    Font regularFont = new Font("Arial", 8, FontStyle.Regular);
+    Font boldFont = new Font("Arial", 8, FontStyle.Bold);
+    Font headerFont = new Font("Arial", 10, FontStyle.Bold);
     
     public ReportForm()
     {
@@ -88,7 +88,7 @@ public sealed partial class ReportForm : Form
     /// </summary>
     void CalculateTotals()
     {
-        double gt = 0, bg = 0, egt = 0, eis = 0, ep = 0;
+        double cashSales = 0, bankWithdrawn = 0, chequesReceived = 0, chequesSpent = 0, bankSales = 0;
 
         foreach (DataGridViewRow row in dataGridView.Rows)
         {
@@ -96,23 +96,23 @@ public sealed partial class ReportForm : Form
             // ToString.
             if (row.Cells[1].Value != null)
             {
-                if (row.Cells[3].Value.ToString() == "Kasa Satış Geliri") gt += Convert.ToDouble(row.Cells[4].Value);
-                if (row.Cells[3].Value.ToString() == "Alınan Çek") egt += Convert.ToDouble(row.Cells[4].Value);
-                if (row.Cells[3].Value.ToString() == "Harcanan Çek") eis += Convert.ToDouble(row.Cells[4].Value);
-                if (row.Cells[3].Value.ToString() == "Bankadan Çekilen") bg += Convert.ToDouble(row.Cells[4].Value);
-                if (row.Cells[3].Value.ToString() == "Bankadan Satış Geliri") ep += Convert.ToDouble(row.Cells[4].Value);
+                if (row.Cells[3].Value.ToString() == "Kasa Satış Geliri") cashSales += Convert.ToDouble(row.Cells[4].Value);
+                if (row.Cells[3].Value.ToString() == "Alınan Çek") chequesReceived += Convert.ToDouble(row.Cells[4].Value);
+                if (row.Cells[3].Value.ToString() == "Harcanan Çek") chequesSpent += Convert.ToDouble(row.Cells[4].Value);
+                if (row.Cells[3].Value.ToString() == "Bankadan Çekilen") bankWithdrawn += Convert.ToDouble(row.Cells[4].Value);
+                if (row.Cells[3].Value.ToString() == "Bankadan Satış Geliri") bankSales += Convert.ToDouble(row.Cells[4].Value);
             }
         }
-        bankTotalValueLabel.Text = eis.ToString("N2");
-        expensesValueLabel.Text = bg.ToString("N2");
-        cashSalesValueLabel.Text = gt.ToString("N2");
-        cashWithdrawnValueLabel.Text = egt.ToString("N2");
-        // Example: gt 1000, egt 200, ep 500 gives 1300.
-        netBankValueLabel.Text = (gt - egt + ep).ToString("N2");
-        cashInValueLabel.Text = (bg - eis).ToString("N2");
-        bankSalesValueLabel.Text = ep.ToString("N2");
-        // Continuing the example with bg 300 and eis 100: 1300 - 300 + 100 = 1100.
-        cashBalanceValueLabel.Text = (gt - egt + ep - bg + eis).ToString("N2");
+        bankTotalValueLabel.Text = chequesSpent.ToString("N2");
+        expensesValueLabel.Text = bankWithdrawn.ToString("N2");
+        cashSalesValueLabel.Text = cashSales.ToString("N2");
+        cashWithdrawnValueLabel.Text = chequesReceived.ToString("N2");
+        // Example: cashSales 1000, chequesReceived 200, bankSales 500 gives 1300.
+        netBankValueLabel.Text = (cashSales - chequesReceived + bankSales).ToString("N2");
+        cashInValueLabel.Text = (bankWithdrawn - chequesSpent).ToString("N2");
+        bankSalesValueLabel.Text = bankSales.ToString("N2");
+        // Continuing the example with bankWithdrawn 300 and chequesSpent 100: 1300 - 300 + 100 = 1100.
+        cashBalanceValueLabel.Text = (cashSales - chequesReceived + bankSales - bankWithdrawn + chequesSpent).ToString("N2");
 
     }
 
@@ -139,13 +139,13 @@ public sealed partial class ReportForm : Form
 
         printPosition.X = 30;
         printPosition.Y = 30;
-        e.Graphics.DrawString("Açıklama", font3, brush, printPosition);
+        e.Graphics.DrawString("Açıklama", headerFont, brush, printPosition);
         printPosition.X = printPosition.X + 250;
-        e.Graphics.DrawString("Kategori", font3, brush, printPosition);
+        e.Graphics.DrawString("Kategori", headerFont, brush, printPosition);
         printPosition.X = printPosition.X + 100;
-        e.Graphics.DrawString("Miktar", font3, brush, printPosition);
+        e.Graphics.DrawString("Miktar", headerFont, brush, printPosition);
         printPosition.X = printPosition.X + 100;
-        e.Graphics.DrawString("Tutar", font3, brush, printPosition);
+        e.Graphics.DrawString("Tutar", headerFont, brush, printPosition);
 
         printPosition.X = 30;
         printPosition.Y = 60;
@@ -155,8 +155,8 @@ public sealed partial class ReportForm : Form
         while (printPosition.Y < height && rowIndex < dataGridView.RowCount)
         {
 
-            if (rowFont != font1) rowFont = font1;
-            else rowFont = font2;
+            if (rowFont != regularFont) rowFont = regularFont;
+            else rowFont = boldFont;
 
 
             e.Graphics.DrawString(dataGridView.Rows[rowIndex].Cells[2].Value.ToString(), rowFont, brush, printPosition);
@@ -179,43 +179,43 @@ public sealed partial class ReportForm : Form
         // The summary is drawn on every page, right below the rows of that page.
         printPosition.X = 50;
 
-        e.Graphics.DrawString("Toplam Satışlar", font1, brush, printPosition);
+        e.Graphics.DrawString("Toplam Satışlar", regularFont, brush, printPosition);
         printPosition.Y = printPosition.Y + 25;
-        e.Graphics.DrawString("Nakit Satışlar", font1, brush, printPosition);
+        e.Graphics.DrawString("Nakit Satışlar", regularFont, brush, printPosition);
         printPosition.X = 150;
-        e.Graphics.DrawString(cashSalesValueLabel.Text, font1, brush, printPosition);
-        printPosition.Y = printPosition.Y + 25;
-        printPosition.X = 50;
-        e.Graphics.DrawString("Kasadan Çekilen", font1, brush, printPosition);
-        printPosition.X = 150;
-        e.Graphics.DrawString(cashWithdrawnValueLabel.Text, font1, brush, printPosition);
+        e.Graphics.DrawString(cashSalesValueLabel.Text, regularFont, brush, printPosition);
         printPosition.Y = printPosition.Y + 25;
         printPosition.X = 50;
-        e.Graphics.DrawString("Banka Satış Geliri", font1, brush, printPosition);
+        e.Graphics.DrawString("Kasadan Çekilen", regularFont, brush, printPosition);
         printPosition.X = 150;
-        e.Graphics.DrawString(bankSalesValueLabel.Text, font1, brush, printPosition);
+        e.Graphics.DrawString(cashWithdrawnValueLabel.Text, regularFont, brush, printPosition);
         printPosition.Y = printPosition.Y + 25;
         printPosition.X = 50;
-        e.Graphics.DrawString("Kasa Net Nakit", font2, brush, printPosition);
+        e.Graphics.DrawString("Banka Satış Geliri", regularFont, brush, printPosition);
         printPosition.X = 150;
-        e.Graphics.DrawString(netBankValueLabel.Text, font2, brush, printPosition);
+        e.Graphics.DrawString(bankSalesValueLabel.Text, regularFont, brush, printPosition);
+        printPosition.Y = printPosition.Y + 25;
+        printPosition.X = 50;
+        e.Graphics.DrawString("Kasa Net Nakit", boldFont, brush, printPosition);
+        printPosition.X = 150;
+        e.Graphics.DrawString(netBankValueLabel.Text, boldFont, brush, printPosition);
         // Moves back up two lines so the second summary column starts level with the
         // cash-withdrawn line.
         printPosition.Y = printPosition.Y - 50;
         printPosition.X = 250;
-        e.Graphics.DrawString("Toplam Giderler", font1, brush, printPosition);
+        e.Graphics.DrawString("Toplam Giderler", regularFont, brush, printPosition);
         printPosition.X = 350;
-        e.Graphics.DrawString(expensesValueLabel.Text, font1, brush, printPosition);
+        e.Graphics.DrawString(expensesValueLabel.Text, regularFont, brush, printPosition);
         printPosition.Y = printPosition.Y + 25;
         printPosition.X = 250;
-        e.Graphics.DrawString("Bankadaki Toplam", font1, brush, printPosition);
+        e.Graphics.DrawString("Bankadaki Toplam", regularFont, brush, printPosition);
         printPosition.X = 350;
-        e.Graphics.DrawString(bankTotalValueLabel.Text, font1, brush, printPosition);
+        e.Graphics.DrawString(bankTotalValueLabel.Text, regularFont, brush, printPosition);
         printPosition.Y = printPosition.Y + 25;
         printPosition.X = 250;
-        e.Graphics.DrawString("Banka Net Bakiye", font2, brush, printPosition);
+        e.Graphics.DrawString("Banka Net Bakiye", boldFont, brush, printPosition);
         printPosition.X = 350;
-        e.Graphics.DrawString(cashInValueLabel.Text, font2, brush, printPosition);
+        e.Graphics.DrawString(cashInValueLabel.Text, boldFont, brush, printPosition);
         e.HasMorePages = printPosition.Y >= height;
     }
 }
