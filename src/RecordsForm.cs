@@ -23,8 +23,8 @@ public sealed class RecordsForm : Form
     private ComboBox categoryComboBox;
     private Button searchButton;
     private DataGridView recordsGrid;
-    private NumericTextBox startPicker;
-    private NumericTextBox endPicker;
+    private NumericTextBox startBalanceBox;
+    private NumericTextBox endBalanceBox;
     private Label balanceRangeLabel;
     private Button rangeSearchButton;
     private ContextMenuStrip gridContextMenu;
@@ -78,8 +78,8 @@ public sealed class RecordsForm : Form
         // bound.
         query = "select * from cari where BAKIYE BETWEEN ? AND ?";
         var adapter = new OleDbDataAdapter(query, mainForm.Connection);
-        adapter.SelectCommand.Parameters.AddWithValue("?", startPicker.Text);
-        adapter.SelectCommand.Parameters.AddWithValue("?", endPicker.Text);
+        adapter.SelectCommand.Parameters.AddWithValue("?", startBalanceBox.Text);
+        adapter.SelectCommand.Parameters.AddWithValue("?", endBalanceBox.Text);
         var dataSet = new DataSet();
         mainForm.Connection.Open();
         try { adapter.Fill(dataSet); }
@@ -188,8 +188,8 @@ public sealed class RecordsForm : Form
         this.recordsGrid = new System.Windows.Forms.DataGridView();
         this.gridContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
         this.deleteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.startPicker = new NumericTextBox();
-        this.endPicker = new NumericTextBox();
+        this.startBalanceBox = new NumericTextBox();
+        this.endBalanceBox = new NumericTextBox();
         this.balanceRangeLabel = new System.Windows.Forms.Label();
         this.rangeSearchButton = new System.Windows.Forms.Button();
         this.warningLabel = new System.Windows.Forms.Label();
@@ -270,19 +270,19 @@ public sealed class RecordsForm : Form
         // 
         // dateTimePicker1
         // 
-        this.startPicker.Location = new System.Drawing.Point(431, 28);
-        this.startPicker.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-        this.startPicker.Name = "dateTimePicker1";
-        this.startPicker.Size = new System.Drawing.Size(109, 22);
-        this.startPicker.TabIndex = 3;
+        this.startBalanceBox.Location = new System.Drawing.Point(431, 28);
+        this.startBalanceBox.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+        this.startBalanceBox.Name = "dateTimePicker1";
+        this.startBalanceBox.Size = new System.Drawing.Size(109, 22);
+        this.startBalanceBox.TabIndex = 3;
         // 
         // dateTimePicker2
         // 
-        this.endPicker.Location = new System.Drawing.Point(431, 57);
-        this.endPicker.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-        this.endPicker.Name = "dateTimePicker2";
-        this.endPicker.Size = new System.Drawing.Size(109, 22);
-        this.endPicker.TabIndex = 4;
+        this.endBalanceBox.Location = new System.Drawing.Point(431, 57);
+        this.endBalanceBox.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+        this.endBalanceBox.Name = "dateTimePicker2";
+        this.endBalanceBox.Size = new System.Drawing.Size(109, 22);
+        this.endBalanceBox.TabIndex = 4;
         // 
         // label1
         // 
@@ -322,8 +322,8 @@ public sealed class RecordsForm : Form
         this.Controls.Add(this.warningLabel);
         this.Controls.Add(this.rangeSearchButton);
         this.Controls.Add(this.balanceRangeLabel);
-        this.Controls.Add(this.endPicker);
-        this.Controls.Add(this.startPicker);
+        this.Controls.Add(this.endBalanceBox);
+        this.Controls.Add(this.startBalanceBox);
         this.Controls.Add(this.searchButton);
         this.Controls.Add(this.recordsGrid);
         this.Controls.Add(this.categoryComboBox);

@@ -55,8 +55,8 @@ public class RecordsFormTests
         using (TestDatabase db = WithEntries())
         {
             RecordsForm form = db.Open(new RecordsForm());
-            Private.Get<NumericTextBox>(form, "startPicker").Text = "75";
-            Private.Get<NumericTextBox>(form, "endPicker").Text = "300";
+            Private.Get<NumericTextBox>(form, "startBalanceBox").Text = "75";
+            Private.Get<NumericTextBox>(form, "endBalanceBox").Text = "300";
             Private.Get<Button>(form, "rangeSearchButton").PerformClick();
 
             Assert.Equal(new[] { "Çek A", "Çek C", "Müşteri" }, Titles(form));
