@@ -37,7 +37,7 @@ using System.Data.OleDb;
 
             sayi = sayi.PadLeft(uzunluk, '0');
             int i;
-            // Adım-2 string olan girish sayı değeri arkadan üçlü gruplara bölünerek sayı olarak diziye atanıyor.
+            // String olan girish sayı değeri arkadan üçlü gruplara bölünerek sayı olarak diziye atanıyor.
             for (i = 0; i < uzunluk / 3; i++)
             {
                 sayilar[0] = int.Parse(sayi.Substring(i * 3, 1));
@@ -45,7 +45,7 @@ using System.Data.OleDb;
                 sayilar[2] = int.Parse(sayi.Substring((i * 3) + 2, 1));
           
 
-                 // Adım-3 elimizde olan 3 elemanlı sayılar dizisini diğer sözel değerleri olan 9ar adetlik dizilerimizden eşleştirme yapıyoruz
+                 // Elimizde olan 3 elemanlı sayılar dizisini diğer sözel değerleri olan 9ar adetlik dizilerimizden eşleştirme yapıyoruz
                  //gelen rakam 0 ise string olarak "" boş değerini al
                 if(sayilar[0]==0) gecici="";else
                 if(sayilar[0]==1) gecici="YÜZ";
