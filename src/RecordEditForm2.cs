@@ -61,7 +61,7 @@ public sealed class RecordEditForm2 : Form {
 		this.categoryForm.AddCategoriesChangedHandler(new CategoryEntryForm.CategoriesChangedHandler(this.RefreshCategories));
 	}
 	protected override void Dispose(bool disposing) {
-		if (!(!disposing ? true : this.components == null)) {
+		if (disposing && this.components != null) {
 			this.components.Dispose();
 		}
 		base.Dispose(disposing);
@@ -409,15 +409,11 @@ public sealed class RecordEditForm2 : Form {
 	}
 	private void PriceTextBox3_TextChanged(object sender, EventArgs e) {
 	}
-	/// <summary>
-	/// A plain, case-sensitive comparison, so changing only letter case counts as a change and
-	/// triggers the duplicate check.
-	/// </summary>
 	// The database compares text regardless of case, so a change of case alone is no change.
 	private bool NameChanged() {
-		return string.Equals(this.originalName, this.nameTextBox.Text, StringComparison.CurrentCultureIgnoreCase) ? false : true;
+		return !string.Equals(this.originalName, this.nameTextBox.Text, StringComparison.CurrentCultureIgnoreCase);
 	}
 	private bool CodeChanged() {
-		return string.Equals(this.originalCode, this.codeTextBox.Text, StringComparison.CurrentCultureIgnoreCase) ? false : true;
+		return !string.Equals(this.originalCode, this.codeTextBox.Text, StringComparison.CurrentCultureIgnoreCase);
 	}
 }
