@@ -211,7 +211,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
     private void printDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
     {
         System.Drawing.Brush brush = System.Drawing.Brushes.Black;
-        int pageHeight = e.MarginBounds.Bottom;
+        int pageBottom = e.MarginBounds.Bottom;
         this.drawPosition.X = 20;
         this.drawPosition.Y = 20;
         e.Graphics.DrawString(this.companyNameLabel.Text, headerFont, brush, this.drawPosition);
@@ -238,7 +238,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.drawPosition.X = 100;
         this.drawPosition.Y = 160;
         // Stops at the bottom margin, where the printable area of the page ends.
-        while (((this.drawPosition.Y < pageHeight) 
+        while (((this.drawPosition.Y < pageBottom) 
                     && (this.rowIndex < this.movementsGrid.RowCount)))
         {
             // The fonts are kept on the form, so rows alternate across page breaks too.
@@ -264,7 +264,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         }
         // Another page is requested only when the loop stopped because the page filled, not
         // because rows ran out.
-        e.HasMorePages = (this.drawPosition.Y >= pageHeight);
+        e.HasMorePages = (this.drawPosition.Y >= pageBottom);
     }
 
     /// <summary>
