@@ -10,7 +10,7 @@ public sealed class OverviewForm : Form
 {
     private PrintDocument belge = new PrintDocument();
     private OleDbCommand komut = new OleDbCommand();//Veritabanına komut göndermek için
-    private MainForm Al=new MainForm();//Veritabanı bağlantı class halindedir
+    private MainForm mainForm=new MainForm();//Veritabanı bağlantı class halindedir
     private string sql;
     private double toplam = 0;
     private Point yazici;
@@ -63,7 +63,7 @@ public sealed class OverviewForm : Form
         DataTable tablo = new DataTable();
         Dter_Data.DataSource = null;//tablo boş eklensin diye datasource u null yaptık
         sql = "Select*from cari_sat where tarih=?"; 
-        OleDbDataAdapter araclı = new OleDbDataAdapter(sql, Al.Connection);//sql sorgumuz ve veritabanı bağlantımı, yanı sql sorgumu veritabanımda yazacak
+        OleDbDataAdapter araclı = new OleDbDataAdapter(sql, mainForm.Connection);//sql sorgumuz ve veritabanı bağlantımı, yanı sql sorgumu veritabanımda yazacak
         // OleDb parameters are positional, so the "?" name is not used. The date is passed as the
         // picker's short-format text, and it must match how tarih is compared in the database.
         araclı.SelectCommand.Parameters.AddWithValue("?", dTer.Text);
@@ -110,7 +110,7 @@ public sealed class OverviewForm : Form
         DataTable tablo = new DataTable();
         Dter_Data.DataSource = null;
         sql = "Select*from cari_sat where tarih=?";
-        OleDbDataAdapter araclı = new OleDbDataAdapter(sql, Al.Connection);
+        OleDbDataAdapter araclı = new OleDbDataAdapter(sql, mainForm.Connection);
         araclı.SelectCommand.Parameters.AddWithValue("?", dTer.Text);
 
         // DataSource'a tablo ekliyoruz
@@ -142,8 +142,8 @@ public sealed class OverviewForm : Form
             OleDbCommand komut = new OleDbCommand();
             // The connection is opened once for all the per-row queries and closed after the loop,
             // also when a row fails.
-            Al.Connection.Open();
-            komut.Connection=Al.Connection;
+            mainForm.Connection.Open();
+            komut.Connection=mainForm.Connection;
            
             try
             {
@@ -171,7 +171,7 @@ public sealed class OverviewForm : Form
             }
             finally
             {
-                Al.Connection.Close();
+                mainForm.Connection.Close();
             }
         }
         else MessageBox.Show(StringResolver.GetString(739044238), StringResolver.GetString(739044107), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
