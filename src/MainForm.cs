@@ -267,7 +267,7 @@ public sealed class MainForm : Form
     /// Runs only after the close was confirmed. It also ends the message loop for windows not owned
     /// by this form, such as the one opened from the limit menu.
     /// </summary>
-    private void form1_formclosed(object sender, FormClosedEventArgs e)
+    private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
     {
         Application.Exit();
     }
@@ -685,7 +685,7 @@ public sealed class MainForm : Form
         this.Name = StringResolver.GetString(739047576);
         this.Text = StringResolver.GetString(739047572);
         this.FormClosing += new FormClosingEventHandler(this.MainForm_FormClosing);
-        this.FormClosed += new FormClosedEventHandler(this.form1_formclosed);
+        this.FormClosed += new FormClosedEventHandler(this.MainForm_FormClosed);
         this.Load += new EventHandler(this.MainForm_Load);
         this.menuStrip.ResumeLayout(false);
         this.menuStrip.PerformLayout();
