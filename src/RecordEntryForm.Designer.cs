@@ -25,7 +25,7 @@ public partial class RecordEntryForm
  
         this.SuspendLayout();
             // 
-            // label_8
+            // accountNameLabel
             // 
             this.accountNameLabel.AutoSize = true;
             this.accountNameLabel.Location = new System.Drawing.Point(49, 46);
@@ -34,14 +34,14 @@ public partial class RecordEntryForm
             this.accountNameLabel.TabIndex = 0;
             this.accountNameLabel.Text = "Hesap İsmi ...";
             // 
-            // textBox_8
+            // accountNameTextBox
             // 
             this.accountNameTextBox.Location = new System.Drawing.Point(155, 46);
             this.accountNameTextBox.Name = "textBox_8";
             this.accountNameTextBox.Size = new System.Drawing.Size(258, 22);
             this.accountNameTextBox.TabIndex = 1;
             // 
-            // button_4
+            // addButton
             // 
             this.addButton.BackColor = System.Drawing.Color.Green;
             this.addButton.ForeColor = System.Drawing.Color.White;
@@ -53,7 +53,7 @@ public partial class RecordEntryForm
             this.addButton.UseVisualStyleBackColor = false;
 			this.addButton.Click += this.AddButton_Click;
             // 
-            // Form_8
+            // RecordEntryForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

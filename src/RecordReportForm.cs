@@ -339,7 +339,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         ((System.ComponentModel.ISupportInitialize)(this.movementsGrid)).BeginInit();
         this.SuspendLayout();
         // 
-        // label1
+        // titleLabel
         // 
         this.titleLabel.AutoSize = true;
         this.titleLabel.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
@@ -350,7 +350,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.titleLabel.TabIndex = 0;
         this.titleLabel.Text = "Kasa Dokümu";
         // 
-        // label2
+        // companyNameCaptionLabel
         // 
         this.companyNameCaptionLabel.AutoSize = true;
         this.companyNameCaptionLabel.Font = new System.Drawing.Font("Verdana", 10.2F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
@@ -360,7 +360,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.companyNameCaptionLabel.TabIndex = 1;
         this.companyNameCaptionLabel.Text = "Ünvanı :";
         // 
-        // label3
+        // addressCaptionLabel
         // 
         this.addressCaptionLabel.AutoSize = true;
         this.addressCaptionLabel.Location = new System.Drawing.Point(220, 70);
@@ -369,7 +369,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.addressCaptionLabel.TabIndex = 2;
         this.addressCaptionLabel.Text = "Adres :";
         // 
-        // label5
+        // companyNameLabel
         // 
         this.companyNameLabel.AutoSize = true;
         this.companyNameLabel.Font = new System.Drawing.Font("Verdana", 10.2F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
@@ -378,7 +378,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.companyNameLabel.Size = new System.Drawing.Size(0, 20);
         this.companyNameLabel.TabIndex = 3;
         // 
-        // groupBoxIs
+        // companyGroupBox
         // 
         this.companyGroupBox.Controls.Add(this.mainAccountCaptionLabel);
         this.companyGroupBox.Controls.Add(this.mainAccountLabel);
@@ -407,7 +407,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.companyGroupBox.TabStop = false;
         this.companyGroupBox.Text = "Firma Bilgileri";
         // 
-        // label20
+        // mainAccountCaptionLabel
         // 
         this.mainAccountCaptionLabel.AutoSize = true;
         this.mainAccountCaptionLabel.Font = new System.Drawing.Font("Verdana", 10.2F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
@@ -417,7 +417,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.mainAccountCaptionLabel.TabIndex = 19;
         this.mainAccountCaptionLabel.Text = "MuhAna :";
         // 
-        // label21
+        // mainAccountLabel
         // 
         this.mainAccountLabel.AutoSize = true;
         this.mainAccountLabel.Font = new System.Drawing.Font("Verdana", 10.2F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
@@ -426,7 +426,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.mainAccountLabel.Size = new System.Drawing.Size(0, 20);
         this.mainAccountLabel.TabIndex = 20;
         // 
-        // label18
+        // accountingCaptionLabel
         // 
         this.accountingCaptionLabel.AutoSize = true;
         this.accountingCaptionLabel.Location = new System.Drawing.Point(635, 119);
@@ -435,7 +435,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.accountingCaptionLabel.TabIndex = 17;
         this.accountingCaptionLabel.Text = "Muhasebe :";
         // 
-        // label19
+        // accountingLabel
         // 
         this.accountingLabel.AutoSize = true;
         this.accountingLabel.Location = new System.Drawing.Point(734, 119);
@@ -443,7 +443,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.accountingLabel.Size = new System.Drawing.Size(0, 17);
         this.accountingLabel.TabIndex = 18;
         // 
-        // label16
+        // taxNumberCaptionLabel
         // 
         this.taxNumberCaptionLabel.AutoSize = true;
         this.taxNumberCaptionLabel.Location = new System.Drawing.Point(635, 60);
@@ -452,7 +452,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.taxNumberCaptionLabel.TabIndex = 15;
         this.taxNumberCaptionLabel.Text = "V.Numarası :";
         // 
-        // label17
+        // taxNumberLabel
         // 
         this.taxNumberLabel.AutoSize = true;
         this.taxNumberLabel.Location = new System.Drawing.Point(734, 60);
@@ -460,7 +460,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.taxNumberLabel.Size = new System.Drawing.Size(0, 17);
         this.taxNumberLabel.TabIndex = 16;
         // 
-        // label14
+        // taxOfficeCaptionLabel
         // 
         this.taxOfficeCaptionLabel.AutoSize = true;
         this.taxOfficeCaptionLabel.Location = new System.Drawing.Point(635, 30);
@@ -469,7 +469,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.taxOfficeCaptionLabel.TabIndex = 13;
         this.taxOfficeCaptionLabel.Text = "Vergi Dairesi :";
         // 
-        // label15
+        // taxOfficeLabel
         // 
         this.taxOfficeLabel.AutoSize = true;
         this.taxOfficeLabel.Location = new System.Drawing.Point(734, 30);
@@ -477,7 +477,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.taxOfficeLabel.Size = new System.Drawing.Size(0, 17);
         this.taxOfficeLabel.TabIndex = 14;
         // 
-        // label12
+        // cityCaptionLabel
         // 
         this.cityCaptionLabel.AutoSize = true;
         this.cityCaptionLabel.Location = new System.Drawing.Point(28, 177);
@@ -486,7 +486,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.cityCaptionLabel.TabIndex = 11;
         this.cityCaptionLabel.Text = "Il :";
         // 
-        // label13
+        // cityLabel
         // 
         this.cityLabel.AutoSize = true;
         this.cityLabel.Location = new System.Drawing.Point(103, 177);
@@ -494,7 +494,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.cityLabel.Size = new System.Drawing.Size(0, 17);
         this.cityLabel.TabIndex = 12;
         // 
-        // label10
+        // districtCaptionLabel
         // 
         this.districtCaptionLabel.AutoSize = true;
         this.districtCaptionLabel.Location = new System.Drawing.Point(28, 147);
@@ -503,7 +503,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.districtCaptionLabel.TabIndex = 9;
         this.districtCaptionLabel.Text = "İlçe :";
         // 
-        // label11
+        // districtLabel
         // 
         this.districtLabel.AutoSize = true;
         this.districtLabel.Location = new System.Drawing.Point(103, 147);
@@ -511,7 +511,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.districtLabel.Size = new System.Drawing.Size(0, 17);
         this.districtLabel.TabIndex = 10;
         // 
-        // textBoxMuhasDetayAdi
+        // detailTextBox
         // 
         this.detailTextBox.BackColor = System.Drawing.SystemColors.Menu;
         this.detailTextBox.Location = new System.Drawing.Point(280, 70);
@@ -521,7 +521,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.detailTextBox.Size = new System.Drawing.Size(220, 90);
         this.detailTextBox.TabIndex = 8;
         // 
-        // label8
+        // phoneCaptionLabel
         // 
         this.phoneCaptionLabel.AutoSize = true;
         this.phoneCaptionLabel.Location = new System.Drawing.Point(24, 103);
@@ -530,7 +530,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.phoneCaptionLabel.TabIndex = 6;
         this.phoneCaptionLabel.Text = "Telefon :";
         // 
-        // label9
+        // phoneLabel
         // 
         this.phoneLabel.AutoSize = true;
         this.phoneLabel.Location = new System.Drawing.Point(99, 103);
@@ -538,7 +538,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.phoneLabel.Size = new System.Drawing.Size(0, 17);
         this.phoneLabel.TabIndex = 7;
         // 
-        // label6
+        // contactCaptionLabel
         // 
         this.contactCaptionLabel.AutoSize = true;
         this.contactCaptionLabel.Location = new System.Drawing.Point(24, 73);
@@ -547,7 +547,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.contactCaptionLabel.TabIndex = 4;
         this.contactCaptionLabel.Text = "Yetkili :";
         // 
-        // label7
+        // contactLabel
         // 
         this.contactLabel.AutoSize = true;
         this.contactLabel.Location = new System.Drawing.Point(99, 73);
@@ -555,7 +555,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.contactLabel.Size = new System.Drawing.Size(0, 17);
         this.contactLabel.TabIndex = 5;
         // 
-        // dataGridView1
+        // movementsGrid
         // 
         this.movementsGrid.AllowUserToAddRows = false;
         this.movementsGrid.AllowUserToDeleteRows = false;
@@ -576,7 +576,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.movementsGrid.Size = new System.Drawing.Size(982, 389);
         this.movementsGrid.TabIndex = 7;
         // 
-        // buttonYaz
+        // printButton
         // 
         this.printButton.Location = new System.Drawing.Point(877, 25);
         this.printButton.Name = "buttonYaz";
@@ -586,7 +586,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.printButton.UseVisualStyleBackColor = true;
         this.printButton.Click += new System.EventHandler(this.printButton_Click);
         // 
-        // buttonTemizle
+        // deleteButton
         // 
         this.deleteButton.Location = new System.Drawing.Point(919, 292);
         this.deleteButton.Name = "buttonTemizle";
@@ -596,7 +596,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.deleteButton.UseVisualStyleBackColor = true;
         this.deleteButton.Click += new System.EventHandler(this.deleteButton_Click);
         // 
-        // dateTimePicker1
+        // untilDatePicker
         // 
         this.untilDatePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
         this.untilDatePicker.Location = new System.Drawing.Point(798, 294);
@@ -604,7 +604,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.untilDatePicker.Size = new System.Drawing.Size(115, 22);
         this.untilDatePicker.TabIndex = 10;
         // 
-        // label1
+        // untilCaptionLabel
         // 
         this.untilCaptionLabel.AutoSize = true;
         this.untilCaptionLabel.Location = new System.Drawing.Point(707, 294);
@@ -613,7 +613,7 @@ public sealed class RecordReportForm : System.Windows.Forms.Form
         this.untilCaptionLabel.TabIndex = 11;
         this.untilCaptionLabel.Text = "Buna Kadar :";
         // 
-        // SubeRaporTablosu
+        // RecordReportForm
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

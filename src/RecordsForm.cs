@@ -197,7 +197,7 @@ public sealed class RecordsForm : Form
         this.gridContextMenu.SuspendLayout();
         this.SuspendLayout();
         // 
-        // comboBox1
+        // categoryComboBox
         // 
         this.categoryComboBox.FormattingEnabled = true;
         this.categoryComboBox.Items.AddRange(new object[] {
@@ -213,7 +213,7 @@ public sealed class RecordsForm : Form
         this.categoryComboBox.TabIndex = 0;
         this.categoryComboBox.Text = "1-Seçim Yapınız";
         // 
-        // button1
+        // searchButton
         // 
         this.searchButton.Location = new System.Drawing.Point(197, 28);
         this.searchButton.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -224,7 +224,7 @@ public sealed class RecordsForm : Form
         this.searchButton.UseVisualStyleBackColor = true;
         this.searchButton.Click += new System.EventHandler(this.SearchButton_Click);
         // 
-        // dataGridView1
+        // recordsGrid
         // 
         this.recordsGrid.AllowUserToAddRows = false;
         this.recordsGrid.AllowUserToDeleteRows = false;
@@ -254,21 +254,21 @@ public sealed class RecordsForm : Form
         this.recordsGrid.Size = new System.Drawing.Size(1008, 602);
         this.recordsGrid.TabIndex = 2;
         // 
-        // contextMenuStrip1
+        // gridContextMenu
         // 
         this.gridContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
         this.deleteMenuItem});
         this.gridContextMenu.Name = "contextMenuStrip1";
         this.gridContextMenu.Size = new System.Drawing.Size(138, 28);
         // 
-        // toolStripMenuItem1
+        // deleteMenuItem
         // 
         this.deleteMenuItem.Name = "toolStripMenuItem1";
         this.deleteMenuItem.Size = new System.Drawing.Size(137, 24);
         this.deleteMenuItem.Text = "Cari Sil";
         this.deleteMenuItem.Click += new System.EventHandler(this.DeleteMenuItem_Click);
         // 
-        // dateTimePicker1
+        // startBalanceBox
         // 
         this.startBalanceBox.Location = new System.Drawing.Point(431, 28);
         this.startBalanceBox.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -276,7 +276,7 @@ public sealed class RecordsForm : Form
         this.startBalanceBox.Size = new System.Drawing.Size(109, 22);
         this.startBalanceBox.TabIndex = 3;
         // 
-        // dateTimePicker2
+        // endBalanceBox
         // 
         this.endBalanceBox.Location = new System.Drawing.Point(431, 57);
         this.endBalanceBox.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -284,7 +284,7 @@ public sealed class RecordsForm : Form
         this.endBalanceBox.Size = new System.Drawing.Size(109, 22);
         this.endBalanceBox.TabIndex = 4;
         // 
-        // label1
+        // balanceRangeLabel
         // 
         this.balanceRangeLabel.AutoSize = true;
         this.balanceRangeLabel.Location = new System.Drawing.Point(431, 5);
@@ -293,7 +293,7 @@ public sealed class RecordsForm : Form
         this.balanceRangeLabel.TabIndex = 5;
         this.balanceRangeLabel.Text = "Bakiye Aralığı";
         // 
-        // button2
+        // rangeSearchButton
         // 
         this.rangeSearchButton.Location = new System.Drawing.Point(547, 34);
         this.rangeSearchButton.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -304,7 +304,7 @@ public sealed class RecordsForm : Form
         this.rangeSearchButton.UseVisualStyleBackColor = true;
         this.rangeSearchButton.Click += new System.EventHandler(this.RangeSearchButton_Click);
         // 
-        // label2
+        // warningLabel
         // 
         this.warningLabel.AutoSize = true;
         this.warningLabel.Location = new System.Drawing.Point(571, 90);
@@ -313,7 +313,7 @@ public sealed class RecordsForm : Form
         this.warningLabel.TabIndex = 7;
         this.warningLabel.Text = "SEÇTİĞİNİZ KAYIT SADECE CARİ LİSTESİNDEN SİLİNECEKTİR...";
         // 
-        // frmCariListesi
+        // RecordsForm
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

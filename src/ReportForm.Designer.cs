@@ -47,7 +47,7 @@ public partial class ReportForm
         totalsGroupBox.SuspendLayout();
         this.SuspendLayout();
         // 
-        // button_4
+        // showButton
         // 
         showButton.Location = new System.Drawing.Point(344, 12);
         showButton.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -58,7 +58,7 @@ public partial class ReportForm
         showButton.UseVisualStyleBackColor = true;
         showButton.Click += ShowButton_Click;
         // 
-        // dataGridView_3
+        // dataGridView
         // 
         dataGridView.AllowUserToAddRows = false;
         dataGridView.BackgroundColor = System.Drawing.SystemColors.GradientInactiveCaption;
@@ -77,7 +77,7 @@ public partial class ReportForm
         dataGridView.Size = new System.Drawing.Size(980, 523);
         dataGridView.TabIndex = 1;
         // 
-        // dateTimePicker_17
+        // startDatePicker
         // 
         startDatePicker.CalendarForeColor = System.Drawing.Color.RoyalBlue;
         startDatePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -87,7 +87,7 @@ public partial class ReportForm
         startDatePicker.Size = new System.Drawing.Size(108, 22);
         startDatePicker.TabIndex = 2;
         // 
-        // dateTimePicker_18
+        // endDatePicker
         // 
         endDatePicker.CalendarForeColor = System.Drawing.Color.RoyalBlue;
         endDatePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -97,7 +97,7 @@ public partial class ReportForm
         endDatePicker.Size = new System.Drawing.Size(112, 22);
         endDatePicker.TabIndex = 3;
         // 
-        // label_6
+        // dateRangeLabel
         // 
         dateRangeLabel.AutoSize = true;
         dateRangeLabel.Location = new System.Drawing.Point(24, 22);
@@ -106,7 +106,7 @@ public partial class ReportForm
         dateRangeLabel.TabIndex = 4;
         dateRangeLabel.Text = "Tarih Aralığı";
         // 
-        // groupBox_7
+        // totalsGroupBox
         // 
         totalsGroupBox.BackColor = System.Drawing.Color.Azure;
         totalsGroupBox.Controls.Add(this.cashBalanceValueLabel);
@@ -135,7 +135,7 @@ public partial class ReportForm
         totalsGroupBox.TabStop = false;
         totalsGroupBox.Text = "(+) ve (-)";
         // 
-        // label_18
+        // cashBalanceValueLabel
         // 
         cashBalanceValueLabel.AutoSize = true;
         cashBalanceValueLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
@@ -145,7 +145,7 @@ public partial class ReportForm
         cashBalanceValueLabel.Size = new System.Drawing.Size(0, 18);
         cashBalanceValueLabel.TabIndex = 15;
         // 
-        // label_17
+        // cashBalanceLabel
         // 
         cashBalanceLabel.AutoSize = true;
         cashBalanceLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
@@ -156,7 +156,7 @@ public partial class ReportForm
         cashBalanceLabel.TabIndex = 14;
         cashBalanceLabel.Text = "Kasa Bakiye";
         // 
-        // label_16
+        // cashInValueLabel
         // 
         cashInValueLabel.AutoSize = true;
         cashInValueLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
@@ -166,7 +166,7 @@ public partial class ReportForm
         cashInValueLabel.Size = new System.Drawing.Size(0, 18);
         cashInValueLabel.TabIndex = 13;
         // 
-        // label_15
+        // cashInLabel
         // 
         cashInLabel.AutoSize = true;
         cashInLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
@@ -177,7 +177,7 @@ public partial class ReportForm
         cashInLabel.TabIndex = 12;
         cashInLabel.Text = "Kasa Giriş:";
         // 
-        // label_14
+        // bankTotalValueLabel
         // 
         bankTotalValueLabel.AutoSize = true;
         bankTotalValueLabel.Location = new System.Drawing.Point(141, 160);
@@ -186,7 +186,7 @@ public partial class ReportForm
         bankTotalValueLabel.Size = new System.Drawing.Size(0, 18);
         bankTotalValueLabel.TabIndex = 11;
         // 
-        // label_13
+        // bankTotalLabel
         // 
         bankTotalLabel.AutoSize = true;
         bankTotalLabel.Location = new System.Drawing.Point(7, 160);
@@ -196,7 +196,7 @@ public partial class ReportForm
         bankTotalLabel.TabIndex = 10;
         bankTotalLabel.Text = "Bankadaki Toplam";
         // 
-        // label_12
+        // expensesValueLabel
         // 
         expensesValueLabel.AutoSize = true;
         expensesValueLabel.Location = new System.Drawing.Point(141, 142);
@@ -205,7 +205,7 @@ public partial class ReportForm
         expensesValueLabel.Size = new System.Drawing.Size(0, 18);
         expensesValueLabel.TabIndex = 9;
         // 
-        // label_11
+        // expensesLabel
         // 
         expensesLabel.AutoSize = true;
         expensesLabel.Location = new System.Drawing.Point(7, 142);
@@ -215,7 +215,7 @@ public partial class ReportForm
         expensesLabel.TabIndex = 8;
         expensesLabel.Text = "Masraflar";
         // 
-        // label_10
+        // bankSalesValueLabel
         // 
         bankSalesValueLabel.AutoSize = true;
         bankSalesValueLabel.Location = new System.Drawing.Point(141, 69);
@@ -224,7 +224,7 @@ public partial class ReportForm
         bankSalesValueLabel.Size = new System.Drawing.Size(0, 18);
         bankSalesValueLabel.TabIndex = 7;
         // 
-        // label_9
+        // bankSalesLabel
         // 
         bankSalesLabel.AutoSize = true;
         bankSalesLabel.Location = new System.Drawing.Point(7, 69);
@@ -234,7 +234,7 @@ public partial class ReportForm
         bankSalesLabel.TabIndex = 6;
         bankSalesLabel.Text = "Bankadan Satış Geliri";
         // 
-        // label_8
+        // netBankValueLabel
         // 
         netBankValueLabel.AutoSize = true;
         netBankValueLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
@@ -244,7 +244,7 @@ public partial class ReportForm
         netBankValueLabel.Size = new System.Drawing.Size(0, 18);
         netBankValueLabel.TabIndex = 5;
         // 
-        // label_7
+        // netBankLabel
         // 
         netBankLabel.AutoSize = true;
         netBankLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
@@ -255,7 +255,7 @@ public partial class ReportForm
         netBankLabel.TabIndex = 4;
         netBankLabel.Text = "Net Banka Bakiye";
         // 
-        // label_6
+        // cashWithdrawnValueLabel
         // 
         cashWithdrawnValueLabel.AutoSize = true;
         cashWithdrawnValueLabel.Location = new System.Drawing.Point(141, 50);
@@ -264,7 +264,7 @@ public partial class ReportForm
         cashWithdrawnValueLabel.Size = new System.Drawing.Size(0, 18);
         cashWithdrawnValueLabel.TabIndex = 3;
         // 
-        // label_5
+        // cashWithdrawnLabel
         // 
         cashWithdrawnLabel.AutoSize = true;
         cashWithdrawnLabel.Location = new System.Drawing.Point(7, 50);
@@ -274,7 +274,7 @@ public partial class ReportForm
         cashWithdrawnLabel.TabIndex = 2;
         cashWithdrawnLabel.Text = "Kasadan Çekilen";
         // 
-        // label_4
+        // cashSalesValueLabel
         // 
         cashSalesValueLabel.AutoSize = true;
         cashSalesValueLabel.Location = new System.Drawing.Point(141, 32);
@@ -283,7 +283,7 @@ public partial class ReportForm
         cashSalesValueLabel.Size = new System.Drawing.Size(0, 18);
         cashSalesValueLabel.TabIndex = 1;
         // 
-        // label_3
+        // cashSalesLabel
         // 
         cashSalesLabel.AutoSize = true;
         cashSalesLabel.Location = new System.Drawing.Point(7, 32);
@@ -293,7 +293,7 @@ public partial class ReportForm
         cashSalesLabel.TabIndex = 0;
         cashSalesLabel.Text = "Kasadan Satış Geliri";
         // 
-        // button_5
+        // printButton
         // 
         printButton.Image = ((System.Drawing.Image)(r.GetObject("button_5.Image")));
         printButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -307,7 +307,7 @@ public partial class ReportForm
         printButton.UseVisualStyleBackColor = true;
         printButton.Click += PrintButton_Click;
         // 
-        // Form_3
+        // ReportForm
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
